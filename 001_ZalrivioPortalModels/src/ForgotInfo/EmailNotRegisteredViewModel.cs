@@ -1,0 +1,46 @@
+using System;
+using Zalrivio.Portal.Models.Interfaces;
+
+namespace Zalrivio.Portal.Models.ForgotInfo
+{
+    /// <summary>
+    /// Most properties have private getters, so outside code can fill them but not read them back.
+    /// Only this class or reflection can read them.
+    /// </summary>
+    [Serializable]
+    public class EmailNotRegisteredViewModel : IEmailViewModel
+    {
+        /// <summary>
+        ///     This is the forgot password link that is included in the email sent to the user 
+        ///     when they request to reset their password.
+        /// </summary>
+        public string UrlLink { set; private get; }
+
+     
+
+        /// <summary>
+        /// Write-only from outside. It is readable only within this class.
+        /// </summary>
+        public string ContactNumber { set; private get; }
+
+        /// <summary>
+        /// Unlike ContactNumber, this is readable from outside but can be set only inside the
+        /// class.
+        /// </summary>
+        public string CleanedContactNumber { get; private set; }
+
+        public string LogoUrl { private get; set; }
+
+        public string CssUrl { private get; set; }
+
+        public string PortalUrl { set; private get; }
+
+        public string BrandFriendlyName { get; set; }
+        public string BrandLongName { get; set; }
+        
+        public string BrandPublicWebsite { get; set; }
+        public string PoweredByText { get; set; }
+        public string ZalrivioCssUrl { private get; set; }
+        public string ZalrivioCdn { set; private get; }
+    }
+}

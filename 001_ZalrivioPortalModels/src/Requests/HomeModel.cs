@@ -1,0 +1,14 @@
+using System;
+using Newtonsoft.Json;
+
+namespace Zalrivio.Portal.Models.Requests
+{
+    /// <summary>
+    /// Request keyed by user name and policy id.
+    /// </summary>
+    public class HomeModel
+    {
+        public string UserName { get; set; }
+        public Guid PolicyId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Zalrivio.Portal.Models.ChangeCoverage.Enums;
+
+namespace Zalrivio.Portal.Models.Responses
+{
+   public class ValidateChangeCoverageSessionResponse
+   {
+      public SessionState SessionState { get; set; }
+      public GetPolicyStatusResponse PolicyStatus { get; set; }
+      /// <summary>
+      /// Both flags default to false; PolicyStatus may be null when unset.
+      /// </summary>
+      public bool RenewalNeedsSet { get; set; }
+   }
+}

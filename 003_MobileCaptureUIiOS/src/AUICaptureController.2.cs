@@ -1,0 +1,80 @@
+using System.Runtime.CompilerServices;
+
+using CoreGraphics;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+
+namespace MobileCapture.UI.iOS
+{
+	/// <summary>
+	/// Registered under its native class name so the runtime maps native instances of that class to
+	/// this type.
+	/// </summary>
+	[Register ("AUICaptureController", true)]
+	public class AUICaptureController : UINavigationController
+	{
+		[Export ("pushCameraControllerAnimated:")]
+		public void PushCameraControllerAnimated (bool animated) {}
+
+		[Export ("setPaused:animated:")]
+		public void SetPaused (bool paused, bool animated) {}
+
+		public UIView CameraOverlayView { [Export ("setCameraOverlayView:", ArgumentSemantic.Retain)] set {} }
+
+		public UIButton CaptureButton { [Export ("setCaptureButton:", ArgumentSemantic.Retain)] set {} }
+
+		public AUICaptureScenario CaptureScenario { [Export ("setCaptureScenario:", ArgumentSemantic.Retain)] set {} }
+
+		public UIButton CloseButton { [Export ("setCloseButton:", ArgumentSemantic.Retain)] set {} }
+
+		/// <summary>
+		/// Copy semantics: the native side keeps its own copy of the colour, not the caller's
+		/// instance.
+		/// </summary>
+		public UIColor CustomColor { [Export ("setCustomColor:", ArgumentSemantic.Copy)] set {} }
+
+		public UIButton FlashButton { [Export ("setFlashButton:", ArgumentSemantic.Retain)] set {} }
+
+		public UIButton GalleryButton { [Export ("setGalleryButton:", ArgumentSemantic.Retain)] set {} }
+
+		/// <summary>
+		/// Static setter, so the strings bundle applies to every capture controller rather than one
+		/// instance.
+		/// </summary>
+		public static NSBundle LocalizedStringsBundle { [Export ("setLocalizedStringsBundle:", ArgumentSemantic.Retain)] set {} }
+
+		/// <summary>
+		/// Single-argument form; SetPaused also takes an animation flag.
+		/// </summary>
+		public bool Paused { [Export ("setPaused:")] set {} }
+
+		/// <summary>
+		/// Assign semantics fit a plain enum value, which is passed by value and not retained.
+		/// </summary>
+		public AUITheme Theme { [Export ("setTheme:", ArgumentSemantic.Assign)] set {} }
+	}
+
+	/// <summary>
+	/// Pointer-sized native enum; member order fixes the values, Light 0 and Dark 1.
+	/// </summary>
+	[Native]
+	public enum AUITheme : ulong
+	{
+		Light,
+		Dark
+	}
+
+	/// <summary>
+	/// Values follow declaration order, so reordering members changes what the native side
+	/// receives.
+	/// </summary>
+	[Native]
+	public enum AUIMultiPageResourceType : ulong
+	{
+		LookingForPageTip,
+		ManualCaptureTip,
+		PageTitle,
+		AddPageTip
+	}
+}

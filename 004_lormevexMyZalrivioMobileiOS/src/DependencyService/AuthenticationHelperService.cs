@@ -1,0 +1,25 @@
+using lormevex.MyZalrivio.Service.Interfaces;
+
+using Xamarin.Forms;
+using UIKit;
+using Security;
+using LocalAuthentication;
+using Foundation;
+using System.Runtime.Versioning;
+
+namespace lormevex.MyZalrivio.Mobile.iOS.DependencyService
+{
+    public class AuthenticationHelperService : IAuthenticationHelperService
+    {
+        /// <summary>
+        /// Ordered from no local authentication up to biometric methods.
+        /// </summary>
+        private enum LocalAuthType
+        {
+            None,
+            Passcode,
+            TouchId,
+            FaceId
+        }
+    }
+}

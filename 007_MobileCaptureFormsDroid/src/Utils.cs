@@ -1,0 +1,26 @@
+using Com.Torlatix.Mobile.Rtr;
+
+namespace MobileCapture.Forms.Droid
+{
+	internal static class Utils
+	{
+		/// <summary>
+		/// Maps the shared quality setting to the SDK compression level. Higher quality picks a
+		/// higher level, and any unlisted value falls back to Low.
+		/// </summary>
+		internal static ImagingCoreAPIExportOperationCompression Native(this Common.ImageCaptureSettings.CompressionLevel compressionLevel)
+		{
+			switch (compressionLevel)
+			{
+				case Common.ImageCaptureSettings.CompressionLevel.MaximalQuality:
+					return ImagingCoreAPIExportOperationCompression.ExtraHigh;
+				case Common.ImageCaptureSettings.CompressionLevel.BestQuality:
+					return ImagingCoreAPIExportOperationCompression.High;
+				case Common.ImageCaptureSettings.CompressionLevel.HighQuality:
+					return ImagingCoreAPIExportOperationCompression.Normal;
+				default:
+					return ImagingCoreAPIExportOperationCompression.Low;
+			}
+		}
+	}
+}
