@@ -1,5 +1,5 @@
 using System;
-using Zalrivio.Portal.Models.Enums;
+using static Zalrivio.Portal.Models.ChangeCoverage.Enums;
 
 namespace Zalrivio.Portal.Models.ChangeCoverage
 {

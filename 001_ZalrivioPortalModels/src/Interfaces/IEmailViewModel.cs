@@ -5,8 +5,8 @@ namespace Zalrivio.Portal.Models.Interfaces
     /// </summary>
     public interface IEmailViewModel
     {
-        string UrlLink { get; set; }
+        string UrlLink { set; }
 
-        string ContactNumber { get; set; }
+        string ContactNumber { set; }
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Zalrivio.Portal.Models.SubmitAClaim;
-using Zalrivio.Portal.Models.SubmitAClaim.Enums;
+using static Zalrivio.Portal.Models.SubmitAClaim.Enums;
 
 namespace Zalrivio.Portal.Models.Lib
 {

@@ -1,4 +1,4 @@
-using Zalrivio.Portal.Models.ChangeCoverage.Enums;
+using static Zalrivio.Portal.Models.ChangeCoverage.Enums;
 using System;
 
 namespace Zalrivio.Portal.Models.Requests

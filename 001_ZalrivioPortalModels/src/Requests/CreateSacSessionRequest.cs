@@ -1,4 +1,4 @@
-using Zalrivio.Portal.Models.SubmitAClaim.Enums;
+using static Zalrivio.Portal.Models.SubmitAClaim.Enums;
 using System;
 
 namespace Zalrivio.Portal.Models.Requests

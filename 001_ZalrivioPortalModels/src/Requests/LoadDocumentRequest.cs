@@ -1,5 +1,5 @@
 using System;
-using Zalrivio.Portal.Models.SubmitAClaim.Enums;
+using static Zalrivio.Portal.Models.SubmitAClaim.Enums;
 
 namespace Zalrivio.Portal.Models.Requests
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Zalrivio.Portal.Models.SubmitAClaim.Enums;
+using static Zalrivio.Portal.Models.SubmitAClaim.Enums;
 
 namespace Zalrivio.Portal.Models.SubmitAClaim
 {
@@ -9,7 +9,7 @@ namespace Zalrivio.Portal.Models.SubmitAClaim
 
     using Newtonsoft.Json;
 
-    using Zalrivio.Portal.Models.SubmitAClaim.Enums;
+    using static Zalrivio.Portal.Models.SubmitAClaim.Enums;
 
     public class SubmitAClaimSessionData
     {
