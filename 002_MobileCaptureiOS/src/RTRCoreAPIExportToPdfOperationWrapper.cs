@@ -31,6 +31,26 @@ namespace MobileCapture.iOS {
 		public string PdfInfoCompany { [Export ("setPdfInfoCompany:")] set { } }
 		public string PdfInfoCreator { [Export ("setPdfInfoCreator:")] set { } }
 		public string PdfInfoProducer { [Export ("setPdfInfoProducer:")] set { } }
-		public NSError Error { [Export ("setError:", ArgumentSemantic.Retain)] set { } }
+
+		[Export ("addPageWithImage:")]
+		public bool AddPageWithImage (UIImage image)
+		{
+			if (image == null)
+				throw new ArgumentNullException ("image");
+			return ApiDefinition.Messaging.bool_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("addPageWithImage:"), image.Handle);
+		}
+
+		[Export ("close")]
+		public bool Close ()
+		{
+			return ApiDefinition.Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("close"));
+		}
+
+		public NSError Error {
+			[Export ("error", ArgumentSemantic.Retain)]
+			get { return Runtime.GetNSObject<NSError> (ApiDefinition.Messaging.IntPtr_objc_msgSend (Handle, Selector.GetHandle ("error"))); }
+			[Export ("setError:", ArgumentSemantic.Retain)]
+			set { }
+		}
 	}
 }

@@ -15,7 +15,13 @@ namespace MobileCapture.iOS {
 	[Model]
 	public abstract class RTRCoreAPIExportToPngOperation : NSObject, IRTRCoreAPIExportToPngOperation {
 
-		public NSError Error { [Export ("setError:", ArgumentSemantic.Retain)] set { } }
+		[Export ("addPageWithImage:")]
+		public abstract bool AddPageWithImage (UIImage image);
+
+		[Export ("close")]
+		public abstract bool Close ();
+
+		public NSError Error { [Export ("error", ArgumentSemantic.Retain)] get { throw new ModelNotImplementedException (); } [Export ("setError:", ArgumentSemantic.Retain)] set { } }
 	}
 
 	/// <summary>
@@ -25,6 +31,26 @@ namespace MobileCapture.iOS {
 		public RTRCoreAPIExportToPngOperationWrapper (IntPtr handle) : base (handle) {}
 
 		public CGSize ImageResolution { [Export ("setImageResolution:", ArgumentSemantic.Assign)] set { } }
-		public NSError Error { [Export ("setError:", ArgumentSemantic.Retain)] set { } }
+
+		[Export ("addPageWithImage:")]
+		public bool AddPageWithImage (UIImage image)
+		{
+			if (image == null)
+				throw new ArgumentNullException ("image");
+			return ApiDefinition.Messaging.bool_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("addPageWithImage:"), image.Handle);
+		}
+
+		[Export ("close")]
+		public bool Close ()
+		{
+			return ApiDefinition.Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("close"));
+		}
+
+		public NSError Error {
+			[Export ("error", ArgumentSemantic.Retain)]
+			get { return Runtime.GetNSObject<NSError> (ApiDefinition.Messaging.IntPtr_objc_msgSend (Handle, Selector.GetHandle ("error"))); }
+			[Export ("setError:", ArgumentSemantic.Retain)]
+			set { }
+		}
 	}
 }

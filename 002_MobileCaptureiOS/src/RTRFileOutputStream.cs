@@ -28,6 +28,13 @@ namespace MobileCapture.iOS {
 		/// Maps to the native initializer that takes a file path.
 		/// </summary>
 		[Export ("initWithFilePath:")]
-		public RTRFileOutputStream (string filePath) : base(NSObjectFlag.Empty) {}
+		public RTRFileOutputStream (string filePath) : base(NSObjectFlag.Empty)
+		{
+			if (filePath == null)
+				throw new ArgumentNullException ("filePath");
+			var nsfilePath = NSString.CreateNative (filePath);
+			InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("initWithFilePath:"), nsfilePath), "initWithFilePath:");
+			NSString.ReleaseNative (nsfilePath);
+		}
 	}
 }

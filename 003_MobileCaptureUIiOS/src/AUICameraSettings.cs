@@ -47,7 +47,7 @@ namespace MobileCapture.UI.iOS
 		{
 			[Export ("preferredResolution", ArgumentSemantic.Assign)]
 			get { return (AUICameraResolution) (ulong) ApiDefinition.Messaging.GetNUInt (Handle, Selector.GetHandle ("preferredResolution")); }
-			[Export ("setPreferredResolution:", ArgumentSemantic.Assign)] set {}
+			[Export ("setPreferredResolution:", ArgumentSemantic.Assign)] set { ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("setPreferredResolution:"), (UIntPtr) (ulong) value); }
 		}
 
 		public bool HasFlashlight

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 
 using CoreGraphics;
@@ -18,13 +19,26 @@ namespace MobileCapture.UI.iOS
 		public void PushCameraControllerAnimated (bool animated) {}
 
 		[Export ("setPaused:animated:")]
-		public void SetPaused (bool paused, bool animated) {}
+		public void SetPaused (bool paused, bool animated) { ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("setPaused:animated:"), paused, animated); }
 
 		public UIView CameraOverlayView { [Export ("setCameraOverlayView:", ArgumentSemantic.Retain)] set {} }
 
-		public UIButton CaptureButton { [Export ("setCaptureButton:", ArgumentSemantic.Retain)] set {} }
+		public UIButton CaptureButton { [Export ("captureButton", ArgumentSemantic.Retain)] get { return Runtime.GetNSObject<UIButton> (ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("captureButton"))); } [Export ("setCaptureButton:", ArgumentSemantic.Retain)] set {} }
 
-		public AUICaptureScenario CaptureScenario { [Export ("setCaptureScenario:", ArgumentSemantic.Retain)] set {} }
+		public AUICaptureScenario CaptureScenario { [Export ("setCaptureScenario:", ArgumentSemantic.Retain)] set { ApiDefinition.Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("setCaptureScenario:"), value == null ? IntPtr.Zero : value.Handle); } }
+
+		/// <summary>
+		/// The camera of this controller; read-only, its settings are changed through the returned
+		/// object.
+		/// </summary>
+		public IAUICameraSettings CameraSettings
+		{
+			[Export ("cameraSettings")]
+			get {
+				var ret = ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("cameraSettings"));
+				return ret == IntPtr.Zero ? null : new AUICameraSettingsWrapper (ret, false);
+			}
+		}
 
 		public UIButton CloseButton { [Export ("setCloseButton:", ArgumentSemantic.Retain)] set {} }
 
@@ -34,9 +48,9 @@ namespace MobileCapture.UI.iOS
 		/// </summary>
 		public UIColor CustomColor { [Export ("setCustomColor:", ArgumentSemantic.Copy)] set {} }
 
-		public UIButton FlashButton { [Export ("setFlashButton:", ArgumentSemantic.Retain)] set {} }
+		public UIButton FlashButton { [Export ("flashButton", ArgumentSemantic.Retain)] get { return Runtime.GetNSObject<UIButton> (ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("flashButton"))); } [Export ("setFlashButton:", ArgumentSemantic.Retain)] set {} }
 
-		public UIButton GalleryButton { [Export ("setGalleryButton:", ArgumentSemantic.Retain)] set {} }
+		public UIButton GalleryButton { [Export ("galleryButton", ArgumentSemantic.Retain)] get { return Runtime.GetNSObject<UIButton> (ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("galleryButton"))); } [Export ("setGalleryButton:", ArgumentSemantic.Retain)] set {} }
 
 		/// <summary>
 		/// Static setter, so the strings bundle applies to every capture controller rather than one
@@ -52,7 +66,7 @@ namespace MobileCapture.UI.iOS
 		/// <summary>
 		/// Assign semantics fit a plain enum value, which is passed by value and not retained.
 		/// </summary>
-		public AUITheme Theme { [Export ("setTheme:", ArgumentSemantic.Assign)] set {} }
+		public AUITheme Theme { [Export ("setTheme:", ArgumentSemantic.Assign)] set { ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("setTheme:"), (UIntPtr) (ulong) value); } }
 	}
 
 	/// <summary>

@@ -8,6 +8,8 @@ namespace MobileCapture.UI.iOS
 	[Register ("AUICaptureScenario", true)]
 	public class AUICaptureScenario : NSObject
 	{
+		protected AUICaptureScenario (NSObjectFlag t) : base (t) {}
+
 		public IAUICaptureScenarioDelegate Delegate
 		{
 			set {}
@@ -18,7 +20,7 @@ namespace MobileCapture.UI.iOS
 			// Weak setter: the native side does not keep the delegate alive, so the caller must
 			// hold a reference.
 			[Export ("setDelegate:", ArgumentSemantic.Weak)]
-			set {}
+			set { ApiDefinition.Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("setDelegate:"), value == null ? IntPtr.Zero : value.Handle); }
 		}
 
 		/// <summary>

@@ -49,16 +49,16 @@ namespace MobileCapture.Forms.Common
         {
             switch (compressionLevel)
             {
-                case ImageCaptureSettings.CompressionLevel.NoCompression:
+                case ImageCaptureSettings.CompressionLevel.Low:
                     return RTRCoreAPIExportCompressionLevel.NoCompression;
 
-                case ImageCaptureSettings.CompressionLevel.Fastest:
+                case ImageCaptureSettings.CompressionLevel.Normal:
                     return RTRCoreAPIExportCompressionLevel.Fastest;
 
-                case ImageCaptureSettings.CompressionLevel.Balanced:
+                case ImageCaptureSettings.CompressionLevel.High:
                     return RTRCoreAPIExportCompressionLevel.Balanced;
 
-                case ImageCaptureSettings.CompressionLevel.Best:
+                case ImageCaptureSettings.CompressionLevel.ExtraHigh:
                     return RTRCoreAPIExportCompressionLevel.Best;
 
                 default:
@@ -76,13 +76,13 @@ namespace MobileCapture.Forms.Common
             var level = settings.PageCompressionLevel.Native();
             switch (settings.PageCompressionType)
             {
-                case ImageCaptureSettings.CompressionType.JPEG:
+                case ImageCaptureSettings.CompressionType.Jpg:
                     {
                         var jpg = api.CreateExportToJpgOperation(stream);
                         jpg.Compression = level;
                         return jpg;
                     }
-                case ImageCaptureSettings.CompressionType.PNG:
+                case ImageCaptureSettings.CompressionType.Png:
                     {
                         return api.CreateExportToPngOperation(stream);
                     }

@@ -30,16 +30,16 @@ namespace MobileCapture.Forms.iOS
 
             switch (cameraSettings.SelectedResolution)
             {
-                case Common.CameraSettings.Resolution.Low:
-                    base.CameraSettings.PreferredResolution = AUICameraResolution.Low;
+                case Common.CameraSettings.Resolution.HD:
+                    base.CameraSettings.PreferredResolution = AUICameraResolution.HD;
                     break;
 
-                case Common.CameraSettings.Resolution.Medium:
-                    base.CameraSettings.PreferredResolution = AUICameraResolution.Medium;
+                case Common.CameraSettings.Resolution.FullHD:
+                    base.CameraSettings.PreferredResolution = AUICameraResolution.FullHD;
                     break;
 
-                case Common.CameraSettings.Resolution.Best:
-                    base.CameraSettings.PreferredResolution = AUICameraResolution.Best;
+                case Common.CameraSettings.Resolution.UHD4K:
+                    base.CameraSettings.PreferredResolution = AUICameraResolution.UHD_4K;
                     break;
             }
         }
@@ -64,7 +64,7 @@ namespace MobileCapture.Forms.iOS
         {
             switch (uiSettings.Orientation)
             {
-                case UISettings.SupportedOrientation.All:
+                case UISettings.SupportedOrientation.Default:
                     {
                         return UIKit.UIInterfaceOrientationMask.All;
                     }

@@ -37,11 +37,11 @@ namespace MobileCapture.Forms.iOS
                 // uses. For example, page id "p1" with JPEG becomes "p1_image.jpg".
                 switch (settings.PageCompressionType)
                 {
-                    case ImageCaptureSettings.CompressionType.JPEG:
+                    case ImageCaptureSettings.CompressionType.Jpg:
                         extension = "jpg";
                         break;
 
-                    case ImageCaptureSettings.CompressionType.PNG:
+                    case ImageCaptureSettings.CompressionType.Png:
                         extension = "png";
                         break;
 
