@@ -9,12 +9,22 @@ using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 
+[assembly: Dependency(typeof(lormevex.MyZalrivio.Mobile.iOS.AppDelegate.IOSPdfShare))]
 namespace lormevex.MyZalrivio.Mobile.iOS
 {
     // The UIApplicationDelegate for the application.
     [Register("AppDelegate")]
     public class AppDelegate : FormsApplicationDelegate
     {
+        public override bool FinishedLaunching(UIApplication app, NSDictionary options)
+        {
+            global::Xamarin.Forms.Forms.Init();
+            MobileCapture.Forms.iOS.DependencyManager.Register();
+            LoadApplication(new App());
+
+            return base.FinishedLaunching(app, options);
+        }
+
         public void HandleSessionExpired(object sender, EventArgs e)
         {
         }

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.iOS AVFoundation, CoreMedia and CoreVideo: this host has no camera, so no capture device is found.
+// Stand-in for Xamarin.iOS AVFoundation, CoreMedia and CoreVideo: the camera has no flash or focus modes and gives no frames.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -46,9 +46,9 @@ namespace AVFoundation
 		AVCaptureDevice () {}
 
 		/// <summary>
-		/// No capture device exists on this host.
+		/// The phone's camera is the one video device.
 		/// </summary>
-		public static AVCaptureDevice DefaultDeviceWithMediaType (string mediaType) => null;
+		public static AVCaptureDevice DefaultDeviceWithMediaType (string mediaType) => mediaType == AVMediaType.Video ? new AVCaptureDevice () : null;
 
 		public static AVAuthorizationStatus GetAuthorizationStatus (string mediaType) => status;
 
@@ -93,6 +93,7 @@ namespace AVFoundation
 
 	public class AVCaptureOutput : NSObject
 	{
+		internal AVCaptureSession Session;
 	}
 
 	public class AVCaptureConnection : NSObject
@@ -113,7 +114,11 @@ namespace AVFoundation
 
 		public void AddInput (AVCaptureInput input) => inputs.Add (input);
 
-		public void AddOutput (AVCaptureOutput output) => outputs.Add (output);
+		public void AddOutput (AVCaptureOutput output)
+		{
+			outputs.Add (output);
+			output.Session = this;
+		}
 
 		public void StartRunning () => Running = true;
 	}
@@ -147,13 +152,17 @@ namespace AVFoundation
 	public class AVCapturePhotoOutput : AVCaptureOutput
 	{
 		/// <summary>
-		/// Sample buffers only come from a camera, which this host lacks.
+		/// Sample buffers only come from the camera's frames, which this host lacks.
 		/// </summary>
 		public static NSData GetJpegPhotoDataRepresentation (CoreMedia.CMSampleBuffer photoSampleBuffer, CoreMedia.CMSampleBuffer previewPhotoSampleBuffer) => null;
 
+		/// <summary>
+		/// Needs a session with an input; with no frames here, no photo reaches the delegate.
+		/// </summary>
 		public void CapturePhoto (AVCapturePhotoSettings settings, IAVCapturePhotoCaptureDelegate cb)
 		{
-			throw new InvalidOperationException ("No active and enabled video connection");
+			if (Session == null || Session.Inputs.Length == 0)
+				throw new InvalidOperationException ("No active and enabled video connection");
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace WebKit
 {
 	public class WKUserContentController : NSObject
 	{
-		public void RemoveScriptMessageHandler (string name) {}
+		public virtual void RemoveScriptMessageHandler (string name) {}
 	}
 
 	public class WKWebViewConfiguration : NSObject

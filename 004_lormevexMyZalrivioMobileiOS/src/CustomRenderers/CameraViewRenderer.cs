@@ -8,7 +8,9 @@ using System.ComponentModel;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 
+[assembly: ExportRenderer(typeof(CameraView), typeof(CameraViewRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     /// <summary>

@@ -1,7 +1,10 @@
 using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 using UIKit;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile;
+using Xamarin.Forms;
 
+[assembly: ExportRenderer(typeof(CustomContentPage), typeof(CustomContentPageRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class CustomContentPageRenderer : PageRenderer

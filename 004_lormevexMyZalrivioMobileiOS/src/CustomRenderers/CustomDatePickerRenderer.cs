@@ -2,7 +2,9 @@ using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile;
 
+[assembly: ExportRenderer(typeof(CustomDatePicker), typeof(CustomDatePickerRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class CustomDatePickerRenderer : DatePickerRenderer
@@ -13,7 +15,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
             // Removes the native border; an accent line added under the picker takes its place.
             var nativeTextField = this.Control;
             nativeTextField.BorderStyle = UITextBorderStyle.None;
-            DatePicker entryControl = (DatePicker)this.Element;
+            CustomDatePicker entryControl = (CustomDatePicker)this.Element;
             var x = entryControl.Padding.Left;
             // The line sits 10 points below the top padding.
             var y = entryControl.Padding.Top + 10;

@@ -4,6 +4,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using lormevex.MyZalrivio.Mobile;
 
+[assembly: ExportRenderer(typeof(CustomEntry), typeof(CustomEntryRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class CustomEntryRenderer : EntryRenderer
@@ -15,7 +16,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
             // Turns off automatic capitalization for all entries using this renderer.
             nativeTextField.AutocapitalizationType = UITextAutocapitalizationType.None;
             nativeTextField.BorderStyle = UITextBorderStyle.None;
-            Entry entryControl = (Entry)this.Element;
+            CustomEntry entryControl = (CustomEntry)this.Element;
             var x = entryControl.Padding.Left;
             var y = entryControl.Padding.Top + 10;
             var width = entryControl.WidthRequest - entryControl.Padding.Right;

@@ -2,7 +2,9 @@ using lormevex.MyZalrivio.Mobile;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 
+[assembly: ExportRenderer(typeof(CustomProgressBar), typeof(CustomProgressBarRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class CustomProgressBarRenderer : ProgressBarRenderer

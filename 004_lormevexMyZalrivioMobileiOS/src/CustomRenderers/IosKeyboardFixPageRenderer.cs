@@ -3,7 +3,10 @@ using Foundation;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile;
+using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 
+[assembly: ExportRenderer(typeof(IosKeyboardFixPage), typeof(IosKeyboardFixPageRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class IosKeyboardFixPageRenderer : PageRenderer

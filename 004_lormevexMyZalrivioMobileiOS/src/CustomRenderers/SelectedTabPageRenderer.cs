@@ -2,7 +2,10 @@ using Foundation;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile;
+using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 
+[assembly: ExportRenderer(typeof(SelectedTabPage), typeof(SelectedTabPageRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class SelectedTabPageRenderer : TabbedRenderer

@@ -4,7 +4,10 @@ using Foundation;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile;
+using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
 
+[assembly: ExportRenderer(typeof(ZoomableImageContentView), typeof(ZoomableImageContentViewRenderer))]
 namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 {
     public class ZoomableImageContentViewRenderer : ViewRenderer

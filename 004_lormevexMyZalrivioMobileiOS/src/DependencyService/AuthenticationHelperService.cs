@@ -6,7 +6,9 @@ using Security;
 using LocalAuthentication;
 using Foundation;
 using System.Runtime.Versioning;
+using lormevex.MyZalrivio.Mobile.iOS.DependencyService;
 
+[assembly: Dependency(typeof(AuthenticationHelperService))]
 namespace lormevex.MyZalrivio.Mobile.iOS.DependencyService
 {
     public class AuthenticationHelperService : IAuthenticationHelperService

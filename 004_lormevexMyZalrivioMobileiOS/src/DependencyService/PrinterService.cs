@@ -3,7 +3,9 @@ using Foundation;
 using System;
 using UIKit;
 using Xamarin.Forms;
+using lormevex.MyZalrivio.Mobile.iOS.DependencyService;
 
+[assembly: Dependency(typeof(PrinterService))]
 namespace lormevex.MyZalrivio.Mobile.iOS.DependencyService
 {
     public class PrinterService : IPrintService

@@ -1,5 +1,8 @@
 using lormevex.MyZalrivio.Service.Interfaces;
+using Xamarin.Forms;
+using lormevex.MyZalrivio.Mobile.iOS.DependencyService;
 
+[assembly: Dependency(typeof(Share))]
 namespace lormevex.MyZalrivio.Mobile.iOS.DependencyService
 {
     /// <summary>

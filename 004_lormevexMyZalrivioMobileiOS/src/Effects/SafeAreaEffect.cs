@@ -2,7 +2,10 @@ using lormevex.MyZalrivio.Mobile.Effects;
 using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
+using lormevex.MyZalrivio.Mobile.iOS.Effects;
 
+[assembly: ResolutionGroupName("MyZalrivio")]
+[assembly: ExportEffect(typeof(SafeAreaEffect), nameof(SafeAreaEffect))]
 namespace lormevex.MyZalrivio.Mobile.iOS.Effects
 {
     public class SafeAreaEffect : PlatformEffect
