@@ -397,7 +397,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
                 // The argument lives only in this call's stack frame, which is enough because JNI
                 // reads it during the call.
                 JValue* __args = stackalloc JValue [1];
-                __args [0] = new JValue (p0 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JValue (p0 is null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
                 JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_Ljava_lang_Exception_, __args);
             }
 

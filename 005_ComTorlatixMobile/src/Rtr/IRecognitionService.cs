@@ -1,0 +1,58 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Torlatix.Mobile.Rtr {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.torlatix.mobile.rtr']/class[@name='IRecognitionService.ResultStabilityStatus']"
+	[global::Android.Runtime.Register ("com/torlatix/mobile/rtr/IRecognitionService$ResultStabilityStatus", DoNotGenerateAcw=true)]
+	public sealed class RecognitionServiceResultStabilityStatus : global::Java.Lang.Enum {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/torlatix/mobile/rtr/IRecognitionService$ResultStabilityStatus", typeof (RecognitionServiceResultStabilityStatus));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal RecognitionServiceResultStabilityStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.torlatix.mobile.rtr']/class[@name='IRecognitionService.Warning']"
+	[global::Android.Runtime.Register ("com/torlatix/mobile/rtr/IRecognitionService$Warning", DoNotGenerateAcw=true)]
+	public sealed class RecognitionServiceWarning : global::Java.Lang.Enum {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/torlatix/mobile/rtr/IRecognitionService$Warning", typeof (RecognitionServiceWarning));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal RecognitionServiceWarning (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
