@@ -12,11 +12,11 @@ namespace MobileCapture.Forms.Droid
 		{
 			switch (compressionLevel)
 			{
-				case Common.ImageCaptureSettings.CompressionLevel.MaximalQuality:
+				case Common.ImageCaptureSettings.CompressionLevel.ExtraHigh:
 					return ImagingCoreAPIExportOperationCompression.ExtraHigh;
-				case Common.ImageCaptureSettings.CompressionLevel.BestQuality:
+				case Common.ImageCaptureSettings.CompressionLevel.High:
 					return ImagingCoreAPIExportOperationCompression.High;
-				case Common.ImageCaptureSettings.CompressionLevel.HighQuality:
+				case Common.ImageCaptureSettings.CompressionLevel.Normal:
 					return ImagingCoreAPIExportOperationCompression.Normal;
 				default:
 					return ImagingCoreAPIExportOperationCompression.Low;

@@ -7,7 +7,7 @@ namespace Java.IO
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public class File : Java.Lang.Object
 	{
-		public File (File parent, string child) { Path = parent == null ? child : System.IO.Path.Combine (parent.Path, child); }
+		public File (string parent, string child) { Path = parent == null ? child : System.IO.Path.Combine (parent, child); }
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Path { get; }
 	}

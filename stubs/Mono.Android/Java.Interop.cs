@@ -1,5 +1,7 @@
-// Stand-in for Java.Interop (the JNI bridge): peer members and invocations that return default values and zero handles.
+// Stand-in for Java.Interop (the JNI bridge): peer members; invocations return default values and zero handles, each static object field gives one stable handle, instance object fields keep the reference set.
 using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace Java.Interop
 {
@@ -46,7 +48,7 @@ namespace Java.Interop
 			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods ();
 			InstanceFields = new JniInstanceFields ();
-			StaticFields = new JniStaticFields ();
+			StaticFields = new JniStaticFields (jniPeerTypeName);
 		}
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
@@ -88,11 +90,21 @@ namespace Java.Interop
 
 	public sealed class JniInstanceFields
 	{
-		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => default;
+		static readonly ConditionalWeakTable<IJavaPeerable, Dictionary<string, JniObjectReference>> objectValues = new ();
+
+		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self)
+		{
+			lock (objectValues)
+				return objectValues.TryGetValue (self, out var fields) && fields.TryGetValue (encodedMember, out var value) ? value : default;
+		}
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => 0;
 		public float GetSingleValue (string encodedMember, IJavaPeerable self) => 0;
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => false;
-		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) { }
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value)
+		{
+			lock (objectValues)
+				objectValues.GetOrCreateValue (self) [encodedMember] = value;
+		}
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) { }
 		public void SetValue (string encodedMember, IJavaPeerable self, float value) { }
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) { }
@@ -100,7 +112,21 @@ namespace Java.Interop
 
 	public sealed class JniStaticFields
 	{
-		public JniObjectReference GetObjectValue (string encodedMember) => default;
+		static readonly Dictionary<string, IntPtr> handles = new ();
+		readonly string jniPeerTypeName;
+
+		internal JniStaticFields (string jniPeerTypeName) { this.jniPeerTypeName = jniPeerTypeName; }
+
+		/// <summary>A static object field holds one Java object: every read gives its same non-zero handle.</summary>
+		public JniObjectReference GetObjectValue (string encodedMember)
+		{
+			lock (handles) {
+				string field = jniPeerTypeName + "." + encodedMember;
+				if (!handles.TryGetValue (field, out var handle))
+					handles.Add (field, handle = (IntPtr) (handles.Count + 1));
+				return new JniObjectReference (handle);
+			}
+		}
 	}
 
 	public static class TypeManager

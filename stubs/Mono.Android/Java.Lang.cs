@@ -1,5 +1,7 @@
 // Stand-in for Java.Lang (java.lang through Mono.Android): peer base classes, exceptions, boxed values.
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
 
@@ -22,9 +24,20 @@ namespace Java.Lang
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; }
 
-		/// <summary>A zero handle is no Java object; with no Java runtime no handle resolves to a peer.</summary>
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+		static readonly Dictionary<IntPtr, IJavaObject> peers = new ();
+
+		/// <summary>A zero handle is no Java object; any other handle has one peer, made on first use through T's (IntPtr, JniHandleOwnership) constructor.</summary>
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			lock (peers) {
+				if (!peers.TryGetValue (handle, out var peer))
+					peers.Add (handle, peer = (IJavaObject) Activator.CreateInstance (typeof (T), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null));
+				return (T) peer;
+			}
+		}
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => GetObject<T> (handle, transfer);
 
 		public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
 		protected virtual void Dispose (bool disposing) { handle = IntPtr.Zero; }
