@@ -14,18 +14,14 @@ namespace Zalrivio.Portal.Models.ForgotInfo
         ///     This is the forgot password link that is included in the email sent to the user 
         ///     when they request to reset their password.
         /// </summary>
-        public string UrlLink { set; private get; }
+        public string UrlLink { set; get; }
 
      
 
-        /// <summary>
-        /// Write-only from outside. It is readable only within this class.
-        /// </summary>
-        public string ContactNumber { set; private get; }
+        public string ContactNumber { set; get; }
 
         /// <summary>
-        /// Unlike ContactNumber, this is readable from outside but can be set only inside the
-        /// class.
+        /// Readable from outside but can be set only inside the class.
         /// </summary>
         public string CleanedContactNumber { get; private set; }
 

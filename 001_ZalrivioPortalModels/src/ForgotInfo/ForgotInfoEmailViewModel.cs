@@ -20,7 +20,7 @@ namespace Zalrivio.Portal.Models.ForgotInfo
         /// </summary>
         public string LastName { set; private get; }
 
-        public string UrlLink { set; private get; }
+        public string UrlLink { set; get; }
 
         /// <summary>
         ///     The new password used to log in.
@@ -30,7 +30,7 @@ namespace Zalrivio.Portal.Models.ForgotInfo
         /// <summary>
         ///     The representative phone number to call.
         /// </summary>
-        public string ContactNumber { set; private get; }
+        public string ContactNumber { set; get; }
 
         /// <summary>
         /// Here both accessors are public, unlike the same property in EmailNotRegisteredViewModel.

@@ -5,8 +5,8 @@ namespace Zalrivio.Portal.Models.Interfaces
     /// </summary>
     public interface IEmailViewModel
     {
-        string UrlLink { set; }
+        string UrlLink { get; set; }
 
-        string ContactNumber { set; }
+        string ContactNumber { get; set; }
     }
 }
