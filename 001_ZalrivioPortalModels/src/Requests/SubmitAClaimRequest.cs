@@ -8,19 +8,19 @@ namespace Zalrivio.Portal.Models.Requests
     /// </summary>
     public class SubmitAClaimUploadCleanedImageRequest
     {
-        public string SessionID { set; private get; }
-        public Dictionary<string, object> ThumbnailFileData { set; private get; }
-        public Dictionary<string, object> DocumentFileData { set; private get; }
+        public string SessionID { set; get; }
+        public Dictionary<string, object> ThumbnailFileData { set; get; }
+        public Dictionary<string, object> DocumentFileData { set; get; }
 
-        public int TorlatixOcrScore { set; private get; }
-        public int MobileCaptureAttempts { set; private get; }
+        public int TorlatixOcrScore { set; get; }
+        public int MobileCaptureAttempts { set; get; }
     }
     public class SubmitAClaimUploadFilesRequest
     {
-        public string SessionID { set; private get; }
+        public string SessionID { set; get; }
 
         //List of key value pair [file name]:[file data]
-        public List<Dictionary<string, object>> FileDataList { set; private get; }
+        public List<Dictionary<string, object>> FileDataList { set; get; }
     }
     /// <summary>
     /// Single-file variant of the upload request. Only one name-to-data pair is expected per call,
@@ -28,9 +28,9 @@ namespace Zalrivio.Portal.Models.Requests
     /// </summary>
     public class SubmitAClaimUploadSingleFileRequest
     {
-        public string SessionID { set; private get; }
+        public string SessionID { set; get; }
 
         //key value pair [file name]:[file data]
-        public Dictionary<string, object> FileData { set; private get; }
+        public Dictionary<string, object> FileData { set; get; }
     }
 }

@@ -9,10 +9,10 @@ namespace Zalrivio.Portal.Models.Requests
     /// </summary>
     public class UploadFilesModel
     {
-        public Guid PolicyId { set; private get; }
+        public Guid PolicyId { set; get; }
 
         //List of key value pair [file name]:[file data]
-        public List<Dictionary<string, object>> FileDataList { set; private get; }
+        public List<Dictionary<string, object>> FileDataList { set; get; }
     }
     /// <summary>
     /// Pet photo upload, with the image sent as a string blob and the marketing consent flag kept
@@ -20,10 +20,10 @@ namespace Zalrivio.Portal.Models.Requests
     /// </summary>
     public class UploadPetPicModel
     {
-        public string PetId { private get; set; }
-        public string ImageBlob { private get; set; }
-        public string UserName { private get; set; }
-        public bool MarketingApproval { private get; set; }
-        public string MarketingApprovalText { private get; set; }
+        public string PetId { get; set; }
+        public string ImageBlob { get; set; }
+        public string UserName { get; set; }
+        public bool MarketingApproval { get; set; }
+        public string MarketingApprovalText { get; set; }
     }
 }

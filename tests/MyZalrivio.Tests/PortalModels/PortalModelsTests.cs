@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using Newtonsoft.Json;
 using Xunit;
+using Zalrivio.Portal.Models.ForgotInfo;
 using Zalrivio.Portal.Models.Lib;
 using Zalrivio.Portal.Models.Requests;
 using Zalrivio.Portal.Models.Responses;
@@ -36,6 +37,20 @@ namespace MyZalrivio.Tests.PortalModels
             Assert.Equal(Enums.SessionSource.MyZalrivioMobileApp, session.Source);
             Assert.Null(session.Documents);
             Assert.Contains("\"id\":\"" + id + "\"", JsonConvert.SerializeObject(session));
+        }
+
+        [Fact]
+        public void UploadRequestsAndEmailModelsSendWhatTheAppFilledIn()
+        {
+            var id = Guid.NewGuid();
+            var files = new List<Dictionary<string, object>> { new Dictionary<string, object> { ["claim.pdf"] = "JVBERi0=" } };
+            Assert.Equal("{\"PolicyId\":\"" + id + "\",\"FileDataList\":[{\"claim.pdf\":\"JVBERi0=\"}]}",
+                JsonConvert.SerializeObject(new UploadFilesModel { PolicyId = id, FileDataList = files }));
+            Assert.Equal("{\"SessionID\":\"s-1\",\"FileDataList\":[{\"claim.pdf\":\"JVBERi0=\"}]}",
+                JsonConvert.SerializeObject(new SubmitAClaimUploadFilesRequest { SessionID = "s-1", FileDataList = files }));
+
+            var email = new SendCustomEmailModel { EmailTypeModel = new ForgotInfoEmailViewModel { UrlLink = "https://portal.example/reset", ContactNumber = "555-0100" } };
+            Assert.Contains("\"UrlLink\":\"https://portal.example/reset\",\"ContactNumber\":\"555-0100\"", JsonConvert.SerializeObject(email));
         }
 
         [Fact]
