@@ -20,7 +20,7 @@ namespace MobileCapture.UI.iOS
 		void Cancel ();
 
 		// @property (assign, nonatomic) BOOL active;
-		[Export ("setActive:")]
+		[Export ("active")]
 		bool Active { set; }
 
 		// -(void)captureImageManually;
@@ -39,17 +39,17 @@ namespace MobileCapture.UI.iOS
 		/// Only the setter is bound, so the value is write-only from C#. This pairs with
 		/// AspectRatioMin.
 		/// </summary>
-		[Export ("setAspectRatioMax:")]
+		[Export ("aspectRatioMax")]
 		nfloat AspectRatioMax { set; }
 
 		/// <summary>
 		/// Setter-only, like AspectRatioMax.
 		/// </summary>
-		[Export ("setAspectRatioMin:")]
+		[Export ("aspectRatioMin")]
 		nfloat AspectRatioMin { set; }
 
 		// @property (assign, nonatomic) BOOL cropEnabled;
-		[Export ("setCropEnabled:")]
+		[Export ("cropEnabled")]
 		bool CropEnabled { set; }
 
 		/// <summary>
@@ -61,15 +61,15 @@ namespace MobileCapture.UI.iOS
 		IAUIImageCaptureScenarioDelegate Delegate { set; }
 
 		// @property (assign, nonatomic) CGSize documentSize;
-		[Export ("setDocumentSize:", ArgumentSemantic.Assign)]
+		[Export ("documentSize", ArgumentSemantic.Assign)]
 		CGSize DocumentSize { set; }
 
 		// @property (assign, nonatomic) NSInteger imageFromGalleryMaxSize;
-		[Export ("setImageFromGalleryMaxSize:")]
+		[Export ("imageFromGalleryMaxSize")]
 		nint ImageFromGalleryMaxSize { set; }
 
 		// @property (assign, nonatomic) CGFloat minimumDocumentToViewRatio;
-		[Export ("setMinimumDocumentToViewRatio:")]
+		[Export ("minimumDocumentToViewRatio")]
 		nfloat MinimumDocumentToViewRatio { set; }
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace MobileCapture.UI.iOS
 		/// objects that implement the delegate selectors will receive the callbacks.
 		/// </summary>
 		[NullAllowed]
-		[Export ("setDelegate:", ArgumentSemantic.Weak)]
+		[Export ("delegate", ArgumentSemantic.Weak)]
 		NSObject WeakDelegate { set; }
 	}
 
@@ -86,12 +86,12 @@ namespace MobileCapture.UI.iOS
 	{
 		// @property (assign, nonatomic) CGFloat minimumDocumentToViewRatio;
 		[Abstract]
-		[Export ("setMinimumDocumentToViewRatio:")]
+		[Export ("minimumDocumentToViewRatio")]
 		nfloat MinimumDocumentToViewRatio { set; }
 
 		// @property (assign, nonatomic) CGSize documentSize;
 		[Abstract]
-		[Export ("setDocumentSize:", ArgumentSemantic.Assign)]
+		[Export ("documentSize", ArgumentSemantic.Assign)]
 		CGSize DocumentSize { set; }
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace MobileCapture.UI.iOS
 		/// provide this setter as well as AspectRatioMax.
 		/// </summary>
 		[Abstract]
-		[Export ("setAspectRatioMin:")]
+		[Export ("aspectRatioMin")]
 		nfloat AspectRatioMin { set; }
 
 		/// <summary>
@@ -107,12 +107,12 @@ namespace MobileCapture.UI.iOS
 		/// AUIMultiPageCaptureSettings receives these settings to configure.
 		/// </summary>
 		[Abstract]
-		[Export ("setAspectRatioMax:")]
+		[Export ("aspectRatioMax")]
 		nfloat AspectRatioMax { set; }
 
 		// @property (assign, nonatomic) NSInteger imageFromGalleryMaxSize;
 		[Abstract]
-		[Export ("setImageFromGalleryMaxSize:")]
+		[Export ("imageFromGalleryMaxSize")]
 		nint ImageFromGalleryMaxSize { set; }
 	}
 
@@ -135,7 +135,7 @@ namespace MobileCapture.UI.iOS
 		IntPtr Constructor (RTREngine engine, string path, out NSError error);
 
 		// @property (assign, nonatomic) BOOL active;
-		[Export ("setActive:")]
+		[Export ("active")]
 		bool Active { set; }
 
 		// -(void)setActive:(BOOL)active animated:(BOOL)animated;
@@ -146,32 +146,32 @@ namespace MobileCapture.UI.iOS
 		/// Held weakly by the native scenario, so the caller must keep the settings object alive
 		/// for the whole capture. Null is allowed.
 		/// </summary>
-		[Export ("setCaptureSettings:", ArgumentSemantic.Weak)]
+		[Export ("captureSettings", ArgumentSemantic.Weak)]
 		[NullAllowed]
 		IAUIMultiPageCaptureSettings CaptureSettings { set; }
 
 		/// <summary>
 		/// Setter-only binding, so the current value cannot be read back from C#.
 		/// </summary>
-		[Export ("setIsShowPreviewEnabled:")]
+		[Export ("isShowPreviewEnabled")]
 		bool IsShowPreviewEnabled { set; }
 
 		// @property (assign, nonatomic) NSUInteger requiredPageCount;
-		[Export ("setRequiredPageCount:")]
+		[Export ("requiredPageCount")]
 		nuint RequiredPageCount { set; }
 
 		/// <summary>
 		/// Setter-only and not marked NullAllowed, so null is not declared as accepted here. Pass a
 		/// page id string.
 		/// </summary>
-		[Export ("setStartAsEditorAtPageId:")]
+		[Export ("startAsEditorAtPageId")]
 		string StartAsEditorAtPageId { set; }
 
 		/// <summary>
 		/// Weak like CaptureSettings, so the caller must keep the UI settings object alive. Null is
 		/// allowed.
 		/// </summary>
-		[Export ("setUiSettings:", ArgumentSemantic.Weak)]
+		[Export ("uiSettings", ArgumentSemantic.Weak)]
 		[NullAllowed]
 		IAUIMultiPageUISettings UiSettings { set; }
 	}
@@ -239,7 +239,7 @@ namespace MobileCapture.UI.iOS
 	interface AUIThemeButton
 	{
 		// @property (nonatomic, copy) UIColor * selectedColor;
-		[Export ("setSelectedColor:", ArgumentSemantic.Copy)]
+		[Export ("selectedColor", ArgumentSemantic.Copy)]
 		UIColor SelectedColor { set; }
 	}
 }
