@@ -42,14 +42,18 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
         }
 
         /// <summary>
-        /// Older sample-buffer delegate callback; the error argument is ignored.
+        /// Older sample-buffer delegate callback; a failed capture is skipped.
         /// </summary>
         [Export("captureOutput:didFinishProcessingPhotoSampleBuffer:previewPhotoSampleBuffer:resolvedSettings:bracketSettings:error:")]
         public void DidFinishProcessingPhoto(AVCapturePhotoOutput captureOutput, CoreMedia.CMSampleBuffer photoSampleBuffer, CoreMedia.CMSampleBuffer previewPhotoSampleBuffer, AVCaptureResolvedPhotoSettings resolvedSettings, AVCaptureBracketedStillImageSettings bracketSettings, NSError error)
         {
             // Builds JPEG data from the sample buffers; if the capture failed the buffers can be
             // null.
+            if (error != null || photoSampleBuffer == null)
+                return;
             var imageData = AVCapturePhotoOutput.GetJpegPhotoDataRepresentation(photoSampleBuffer, previewPhotoSampleBuffer);
+            if (imageData == null)
+                return;
             // Shows the taken photo in the side image view; nothing else receives it.
             captureImageView.Image = new UIImage(imageData);
         }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Collections.Generic;
 using AVFoundation;
+using Foundation;
 using lormevex.MyZalrivio.Mobile;
 using lormevex.MyZalrivio.Mobile.CustomControls.Web;
 using lormevex.MyZalrivio.Mobile.iOS.CustomRenderers;
@@ -133,6 +134,9 @@ namespace MyZalrivio.Tests.App
             var takePhoto = renderer.Control.Subviews.OfType<UIButton>().First();
             Raise(takePhoto, nameof(takePhoto.TouchUpInside), EventArgs.Empty);
             Assert.Equal(AVCaptureVideoOrientation.Portrait, preview.Connection.VideoOrientation);
+
+            renderer.DidFinishProcessingPhoto(null, null, null, null, null, new NSError(new NSString("AVFoundationErrorDomain"), -11800, null));
+            Assert.Null(renderer.Control.Subviews.OfType<UIImageView>().Single().Image);
         }
 
         [Fact]
