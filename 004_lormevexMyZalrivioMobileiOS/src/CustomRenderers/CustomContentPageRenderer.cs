@@ -20,6 +20,9 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
 
         private void SetCustomBackButton()
         {
+            if (NavigationController == null)
+                return;
+
             // A custom image replaces the system back button, so the default back title and swipe
             // gesture behaviour can differ.
             var backButton = new UIButton(UIButtonType.Custom);

@@ -96,6 +96,9 @@ namespace MyZalrivio.Tests.App
             Assert.Equal((12.0, 21.0), ((double)button.Frame.Width, (double)button.Frame.Height));
             Raise(button, nameof(button.TouchUpInside), EventArgs.Empty);
             Assert.Single(navigation.ViewControllers);
+
+            var shownAlone = Show(new CustomContentPage());
+            Assert.Null(shownAlone.NavigationItem.LeftBarButtonItem);
         }
 
         [Fact]
