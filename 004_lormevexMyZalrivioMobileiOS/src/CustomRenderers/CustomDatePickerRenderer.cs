@@ -12,6 +12,8 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
         protected override void OnElementChanged(ElementChangedEventArgs<DatePicker> e)
         {
             base.OnElementChanged(e);
+            if (this.Control == null || e.NewElement == null)
+                return;
             // Removes the native border; an accent line added under the picker takes its place.
             var nativeTextField = this.Control;
             nativeTextField.BorderStyle = UITextBorderStyle.None;
