@@ -12,6 +12,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
         protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
         {
             base.OnElementChanged(e);
+            if (this.Control == null || e.NewElement == null) return;
             var nativeTextField = this.Control;
             // Turns off automatic capitalization for all entries using this renderer.
             nativeTextField.AutocapitalizationType = UITextAutocapitalizationType.None;

@@ -45,6 +45,10 @@ namespace MyZalrivio.Tests.App
             var field = Find<CustomEntryRenderer>(root.View).Control;
             Assert.Equal((UITextAutocapitalizationType.None, UITextBorderStyle.None), (field.AutocapitalizationType, field.BorderStyle));
             Assert.Equal(UITextBorderStyle.None, Find<CustomDatePickerRenderer>(root.View).Control.BorderStyle);
+
+            stack.Children.Remove(entry);
+            stack.Children.Remove(picker);
+            Assert.Equal(lines, stack.Children.OfType<BoxView>());
         }
 
         [Fact]
