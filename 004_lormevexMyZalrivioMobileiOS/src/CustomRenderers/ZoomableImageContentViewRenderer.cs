@@ -70,8 +70,9 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
             {
                 if (Element != null)
                 {
-                    // The previous view is not removed here; SetNativeControl replaces the
-                    // control.
+                    // The previous view is removed before the new control is set.
+                    if (view != null)
+                        view.RemoveFromSuperview();
                     view = new UIView();
 
                     var eImage = ((ZoomableImageContentView)Element).ImageSource;

@@ -124,6 +124,7 @@ namespace MyZalrivio.Tests.App
 
             view.ImageSource = ImageSource.FromStream(() => File.OpenRead(Bundle("WeeklyWaypoint.png")));
             var rebuilt = (UIScrollView)renderer.Control.Subviews.Single();
+            Assert.Same(renderer.Control, renderer.Subviews.Single());
 
             Assert.Equal((12.0, 21.0, 1.0, 10.0), ((double)first.ContentSize.Width, (double)first.ContentSize.Height, (double)first.MinimumZoomScale, (double)first.MaximumZoomScale));
             Assert.Equal((30.0, 30.0, 0.7, 7.0), ((double)rebuilt.ContentSize.Width, (double)rebuilt.ContentSize.Height, Math.Round((double)rebuilt.MinimumZoomScale, 2), (double)rebuilt.MaximumZoomScale));
