@@ -212,7 +212,10 @@ namespace Foundation
 
 		public static NSData FromFile (string path) => File.Exists (path) ? new NSData (File.ReadAllBytes (path)) : null;
 
-		public static NSData FromUrl (NSUrl url) => FromFile (url.Path);
+		/// <summary>
+		/// Only a file URL is read here; a URL without a scheme loads nothing, as on iOS.
+		/// </summary>
+		public static NSData FromUrl (NSUrl url) => url.AbsoluteString.StartsWith ("file:", StringComparison.OrdinalIgnoreCase) ? FromFile (url.Path) : null;
 
 		public static NSData FromStream (Stream stream)
 		{

@@ -14,7 +14,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.DependencyService
         {
             // The file path is turned into a URL; if it cannot be printed the method returns
             // without any feedback.
-            if (UIPrintInteractionController.CanPrintUrl(new NSUrl(filePath)))
+            if (UIPrintInteractionController.CanPrintUrl(NSUrl.FromFilename(filePath)))
             {
                 UIPrintInteractionController printController = UIPrintInteractionController.SharedPrintController;
 
@@ -29,7 +29,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.DependencyService
                 printController.ShowsPaperSelectionForLoadedPapers = true;
                 // The whole file is loaded into memory from the URL; the byte array parameter is
                 // not used.
-                printController.PrintingItem = NSData.FromUrl(new NSUrl(filePath));
+                printController.PrintingItem = NSData.FromUrl(NSUrl.FromFilename(filePath));
 
                 printController.Present(true, (handler, completed, err) =>
                 {
