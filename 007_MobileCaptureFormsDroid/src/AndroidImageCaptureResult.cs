@@ -69,7 +69,7 @@ namespace MobileCapture.Forms.Droid
 
 		public async Task ExportToPdfAsync(string path)
 		{
-			using (var fos = new FileStream(path, FileMode.OpenOrCreate))
+			using (var fos = new FileStream(path, FileMode.Create))
 			await Task.Run(() =>
 			{
 				using (var api = engine.CreateImagingCoreAPI())
