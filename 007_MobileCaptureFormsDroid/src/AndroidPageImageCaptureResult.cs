@@ -71,7 +71,7 @@ namespace MobileCapture.Forms.Droid
 			}
 			try
 			{
-				// Failures here are logged and return a null path instead of throwing.
+				// Failures here are logged and then rethrown so the caller still sees them.
 				var path = new Java.IO.File(settings.DefaultDirectory(), filename).Path;
 				using (var fos = new FileStream(path, FileMode.OpenOrCreate))
 				{
@@ -89,12 +89,12 @@ namespace MobileCapture.Forms.Droid
 			catch (Java.Lang.Exception e)
 			{
 				Log.Error(Capture.tag, e, "Failed to save image to " + filename);
-				return null;
+				throw;
 			}
 			catch (System.Exception e)
 			{
 				Log.Error(Capture.tag, e.Message);
-				return null;
+				throw;
 			}
 		}
 	}

@@ -56,11 +56,12 @@ namespace MyZalrivio.Tests.CaptureDroid
 		}
 
 		[Fact]
-		public void AFailingExportGivesNoPath ()
+		public void AFailingExportReachesTheCaller ()
 		{
 			var settings = new Settings ();
-			Assert.Null (AndroidPageImageCaptureResult.SavePage (settings, page, null, new ImagingApi { Failure = new Java.Lang.Exception (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) }).ImagePath);
-			Assert.Null (AndroidPageImageCaptureResult.SavePage (settings, page, null, new ImagingApi { Failure = new IOException ("No space left on device") }).ImagePath);
+			var javaFailure = new Java.Lang.Exception (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+			Assert.Same (javaFailure, Assert.Throws<Java.Lang.Exception> (() => AndroidPageImageCaptureResult.SavePage (settings, page, null, new ImagingApi { Failure = javaFailure })));
+			Assert.Equal ("No space left on device", Assert.Throws<IOException> (() => AndroidPageImageCaptureResult.SavePage (settings, page, null, new ImagingApi { Failure = new IOException ("No space left on device") })).Message);
 		}
 
 		/// <summary>
