@@ -56,8 +56,9 @@ namespace MobileCapture.Forms.iOS
         public void DidFinishWithResult(AUIMultiPageImageCaptureScenario scenario, IAUIMultiPageImageCaptureResult result)
         {
             Task.Run(() => {
-                UIActivityIndicatorView activityIndicator = new UIActivityIndicatorView();
+                UIActivityIndicatorView activityIndicator = null;
                 Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
+                    activityIndicator = new UIActivityIndicatorView();
                     activityIndicator.Center = captureController.View.Center;
                     captureController.View.AddSubview(activityIndicator);
                     activityIndicator.StartAnimating();
@@ -65,7 +66,21 @@ namespace MobileCapture.Forms.iOS
 
                 // Saving must come before ClearWithError, because clearing removes the native page
                 // images.
-                IImageCaptureResult wrappedResult = NativeMultiImageCaptureResultExtensions.AsCaptureResult(result, Settings);
+                IImageCaptureResult wrappedResult;
+                try
+                {
+                    wrappedResult = NativeMultiImageCaptureResultExtensions.AsCaptureResult(result, Settings);
+                }
+                catch (Exception e)
+                {
+                    result.ClearWithError(out _);
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
+                        activityIndicator.StopAnimating();
+                        activityIndicator.RemoveFromSuperview();
+                        captureController.DismissViewController(true, () => captureCompletion.SetException(e));
+                    });
+                    return;
+                }
                 if (!result.ClearWithError(out var nsError))
                 {
                     // On this path the spinner keeps running and the controller stays up; only the

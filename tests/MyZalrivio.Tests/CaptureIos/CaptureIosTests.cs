@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
 using Foundation;
 using MobileCapture.Forms.Common;
 using MobileCapture.Forms.iOS;
@@ -65,7 +67,7 @@ namespace MyZalrivio.Tests.CaptureIos
 
 	public class CaptureResultTests
 	{
-		static NSError Error (string text) => new NSError (new NSString ("AUI"), 1, NSDictionary.FromObjectAndKey (new NSString (text), NSError.LocalizedDescriptionKey));
+		internal static NSError Error (string text) => new NSError (new NSString ("AUI"), 1, NSDictionary.FromObjectAndKey (new NSString (text), NSError.LocalizedDescriptionKey));
 
 		static UIImage Page () => new UIImage (NSData.FromArray (Convert.FromBase64String ("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==")));
 
@@ -111,11 +113,12 @@ namespace MyZalrivio.Tests.CaptureIos
 			Assert.Throws<ArgumentException> (() => new ImageCaptureController (new UISettings { Orientation = (Orientation) 3 }, new CameraSettings ()).GetSupportedInterfaceOrientations ());
 		}
 
-		sealed class NativeResult : IAUIMultiPageImageCaptureResult
+		internal sealed class NativeResult : IAUIMultiPageImageCaptureResult
 		{
 			public string [] Pages;
 			public UIImage Image;
 			public NSError Error;
+			public bool Cleared;
 
 			public IntPtr Handle => IntPtr.Zero;
 
@@ -138,7 +141,47 @@ namespace MyZalrivio.Tests.CaptureIos
 			public NSValue [] LoadBoundaryWithId (string identifier, out NSError error) => throw new NotSupportedException ();
 			public NSValue LoadDocumentSizeWithId (string identifier, out NSError error) => throw new NotSupportedException ();
 			public bool DeleteWithId (string identifier, out NSError error) => throw new NotSupportedException ();
-			public bool ClearWithError (out NSError error) => throw new NotSupportedException ();
+			public bool ClearWithError (out NSError error)
+			{
+				error = null;
+				return Cleared = true;
+			}
+		}
+	}
+
+	[Collection ("App")]
+	public class CaptureContextTests
+	{
+		/// <summary>
+		/// Loads its view without the native theme and camera settings, which only a device applies.
+		/// </summary>
+		sealed class Controller : ImageCaptureController
+		{
+			public Controller () : base (new UISettings (), new CameraSettings ()) {}
+
+			public override void ViewDidLoad () {}
+		}
+
+		[Fact]
+		public async Task APageThatCannotBeSavedDismissesCaptureAndFailsTheTask ()
+		{
+			MyZalrivio.Tests.App.AppCollection.Launch ();
+			var presenter = new UIViewController ();
+			var controller = new Controller ();
+			presenter.PresentViewController (controller, false, null);
+			var completion = new TaskCompletionSource<IImageCaptureResult> ();
+			var context = new ImageCaptureContext { Settings = new ImageCaptureSettings () };
+			typeof (ImageCaptureContext).GetField ("captureController", BindingFlags.Instance | BindingFlags.NonPublic).SetValue (context, controller);
+			typeof (ImageCaptureContext).GetField ("captureCompletion", BindingFlags.Instance | BindingFlags.NonPublic).SetValue (context, completion);
+
+			var result = new CaptureResultTests.NativeResult { Error = CaptureResultTests.Error ("Page storage is not readable") };
+			context.DidFinishWithResult (null, result);
+
+			var e = await Assert.ThrowsAsync<Exception> (() => completion.Task.WaitAsync (TimeSpan.FromSeconds (10)));
+			Assert.Equal ("Page storage is not readable", e.Message);
+			Assert.True (result.Cleared);
+			Assert.Null (presenter.PresentedViewController);
+			Assert.Empty (controller.View.Subviews.OfType<UIActivityIndicatorView> ());
 		}
 	}
 }
