@@ -186,6 +186,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.DI {
 				// registrations cannot exhaust the local reference table.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_instance);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_scope);
+				global::System.GC.KeepAlive (dependency);
 			}
 		}
 		/// <summary>
@@ -261,6 +262,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.DI {
 				// Only the Set reference made here is freed; the listener's handle belongs to its
 				// wrapper and must stay alive while Java holds the listener.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_requiredDependencies);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 		/// <summary>

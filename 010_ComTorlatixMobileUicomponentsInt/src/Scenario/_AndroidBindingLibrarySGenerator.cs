@@ -647,6 +647,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage.CaptureMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (captureLimit);
+				global::System.GC.KeepAlive (sessionLimit);
 			}
 		}
 

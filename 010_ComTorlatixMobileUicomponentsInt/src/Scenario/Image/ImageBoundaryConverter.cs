@@ -71,6 +71,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image {
 					JNIEnv.CopyArray (native_points, points);
 					JNIEnv.DeleteLocalRef (native_points);
 				}
+				global::System.GC.KeepAlive (info);
 			}
 		}
 

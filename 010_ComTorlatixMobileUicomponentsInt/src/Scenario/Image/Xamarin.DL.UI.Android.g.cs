@@ -109,6 +109,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (captureImageManually);
+				global::System.GC.KeepAlive (onPickImageFromGalleryClick);
+				global::System.GC.KeepAlive (onImageFromGalleryPicked);
 			}
 		}
 
@@ -135,6 +138,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [0] = new JniArgumentValue ((dependencies == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dependencies).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (dependencies);
 			}
 		}
 
@@ -148,6 +152,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [0] = new JniArgumentValue ((uiSettings == null) ? IntPtr.Zero : ((global::Java.Lang.Object) uiSettings).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (uiSettings);
 			}
 		}
 
@@ -161,6 +166,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (e);
 			}
 		}
 
@@ -209,6 +215,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [0] = new JniArgumentValue ((tipSettings == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tipSettings).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (tipSettings);
 			}
 		}
 	}
@@ -260,6 +267,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (cameraPreviewInfo);
+				global::System.GC.KeepAlive (areaOfInterest);
+				global::System.GC.KeepAlive (rawDataProxy);
 			}
 		}
 
@@ -335,6 +345,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [0] = new JniArgumentValue ((camera == null) ? IntPtr.Zero : ((global::Java.Lang.Object) camera).Handle);
 				return global::Java.Lang.Object.GetObject<global::Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image.InfoForImageCapture> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (camera);
 			}
 		}
 	}
@@ -382,6 +393,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [3] = new JniArgumentValue (rotationAngle);
 				return global::Java.Lang.Object.GetObject<global::Kotlin.Pair> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (engine);
+				global::System.GC.KeepAlive (bitmap);
+				global::System.GC.KeepAlive (settings);
 			}
 		}
 
@@ -398,6 +412,10 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [3] = new JniArgumentValue ((settings == null) ? IntPtr.Zero : ((global::Java.Lang.Object) settings).Handle);
 				return global::Java.Lang.Object.GetObject<global::Kotlin.Pair> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (engine);
+				global::System.GC.KeepAlive (uri);
+				global::System.GC.KeepAlive (context);
+				global::System.GC.KeepAlive (settings);
 			}
 		}
 
@@ -413,6 +431,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Image
 				__args [2] = new JniArgumentValue ((settings == null) ? IntPtr.Zero : ((global::Java.Lang.Object) settings).Handle);
 				return global::Java.Lang.Object.GetObject<global::Kotlin.Pair> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (engine);
+				global::System.GC.KeepAlive (result);
+				global::System.GC.KeepAlive (settings);
 			}
 		}
 	}

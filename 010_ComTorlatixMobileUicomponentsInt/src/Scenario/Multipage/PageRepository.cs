@@ -114,6 +114,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage {
 				// This runs even when the Java method throws, so a failing crop never leaves the
 				// string reference behind.
 				JNIEnv.DeleteLocalRef (native_pageId);
+				global::System.GC.KeepAlive (documentBoundaryData);
+				global::System.GC.KeepAlive (callbackWeakRef);
 			}
 		}
 
@@ -172,6 +174,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage {
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_pageId);
+				global::System.GC.KeepAlive (callbackWeakRef);
 			}
 		}
 
@@ -236,6 +239,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage {
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_boundary);
+				global::System.GC.KeepAlive (capturePageInfo);
+				global::System.GC.KeepAlive (image);
+				global::System.GC.KeepAlive (saveCallback);
 			}
 		}
 

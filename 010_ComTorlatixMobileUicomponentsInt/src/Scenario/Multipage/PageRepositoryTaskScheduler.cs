@@ -405,6 +405,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_pageId);
+					global::System.GC.KeepAlive (documentBoundaryData);
+					global::System.GC.KeepAlive (callback);
 				}
 			}
 
@@ -500,6 +502,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_pageId);
+					global::System.GC.KeepAlive (loadCallbackWeakReference);
 				}
 			}
 
@@ -730,6 +733,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage
 				} finally {
 					JNIEnv.DeleteLocalRef (native_pageId);
 					JNIEnv.DeleteLocalRef (native_pages);
+					global::System.GC.KeepAlive (saveCallback);
 				}
 			}
 
@@ -903,6 +907,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage
 				} finally {
 					JNIEnv.DeleteLocalRef (native_retakePageId);
 					JNIEnv.DeleteLocalRef (native_boundary);
+					global::System.GC.KeepAlive (image);
+					global::System.GC.KeepAlive (documentSize);
+					global::System.GC.KeepAlive (saveCallback);
 				}
 			}
 
@@ -1028,6 +1035,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Multipage
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_pages);
+					global::System.GC.KeepAlive (listenerWeakRef);
 				}
 			}
 

@@ -65,6 +65,10 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Boundary
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/graphics/Point;Landroid/graphics/Point;Landroid/graphics/Point;Landroid/graphics/Point;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (topLeft);
+				global::System.GC.KeepAlive (topRight);
+				global::System.GC.KeepAlive (bottomLeft);
+				global::System.GC.KeepAlive (bottomRight);
 			}
 		}
 

@@ -59,6 +59,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Boundary
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/torlatix/mobile/uicomponents/internal/ui/boundary/Boundary;Landroid/util/Size;Landroid/graphics/Point;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (boundary);
+				global::System.GC.KeepAlive (size);
+				global::System.GC.KeepAlive (cameraTopLeft);
 			}
 		}
 

@@ -118,6 +118,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/graphics/Bitmap;I)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (bitmap);
 			}
 		}
 

@@ -93,6 +93,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Cropview
 					JNIEnv.CopyArray (native_points, points);
 					JNIEnv.DeleteLocalRef (native_points);
 				}
+				global::System.GC.KeepAlive (imageSize);
+				global::System.GC.KeepAlive (appearance);
 			}
 		}
 

@@ -70,6 +70,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Multipage
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_startPageId);
+				global::System.GC.KeepAlive (view);
 			}
 		}
 

@@ -251,6 +251,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Common {
 				// This deletes only the temporary list reference passed as an argument. The
 				// constructed object's own handle was taken over by SetHandle and is unaffected.
 				JNIEnv.DeleteLocalRef (native_documentBoundary);
+				global::System.GC.KeepAlive (size);
 			}
 		}
 
@@ -496,6 +497,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Common {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_documentBoundary);
+				global::System.GC.KeepAlive (original);
+				global::System.GC.KeepAlive (documentSize);
 			}
 		}
 
@@ -518,6 +521,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Common {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_documentBoundary);
+				global::System.GC.KeepAlive (original);
+				global::System.GC.KeepAlive (documentSize);
+				global::System.GC.KeepAlive (coreApi);
 			}
 		}
 
@@ -609,6 +615,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.Scenario.Common {
 					JNIEnv.CopyArray<global::Android.Graphics.Point> (native_documentBoundary, documentBoundary);
 					JNIEnv.DeleteLocalRef (native_documentBoundary);
 				}
+				global::System.GC.KeepAlive (coreApi);
+				global::System.GC.KeepAlive (image);
 			}
 		}
 

@@ -56,6 +56,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Camera2
 				// result from Java yields null here.
 				return global::Java.Lang.Object.GetObject<global::Android.Hardware.Camera2.Params.MeteringRectangle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (sensorSize);
+				global::System.GC.KeepAlive (area);
+				global::System.GC.KeepAlive (windowManager);
 			}
 		}
 

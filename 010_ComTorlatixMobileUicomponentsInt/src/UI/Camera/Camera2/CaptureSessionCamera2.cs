@@ -67,6 +67,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Camera2
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/torlatix/mobile/uicomponents/internal/ui/camera/camera2/CaptureSessionCamera2$Callback;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (callback);
 			}
 		}
 

@@ -112,6 +112,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy
 				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (camera);
 			}
 		}
 
@@ -149,6 +150,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy
 				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (camera);
 			}
 		}
 
@@ -183,6 +185,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy
 				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (camera);
 			}
 		}
 

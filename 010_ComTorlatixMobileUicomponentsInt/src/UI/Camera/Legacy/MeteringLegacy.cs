@@ -53,6 +53,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy
 				// This is a static call with no instance and no virtual dispatch.
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
+				global::System.GC.KeepAlive (camera);
+				global::System.GC.KeepAlive (area);
+				global::System.GC.KeepAlive (cameraPreviewInfo);
 			}
 		}
 

@@ -92,6 +92,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.View {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/util/Size;Landroid/util/Size;Landroid/graphics/Point;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (viewGroupSize);
+				global::System.GC.KeepAlive (textureViewSize);
+				global::System.GC.KeepAlive (textureViewTopLeftPosition);
 			}
 		}
 

@@ -324,6 +324,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Crop.Page {
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/torlatix/mobile/uicomponents/internal/ui/crop/page/PageCropView;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_pageId);
+				global::System.GC.KeepAlive (view);
 			}
 		}
 

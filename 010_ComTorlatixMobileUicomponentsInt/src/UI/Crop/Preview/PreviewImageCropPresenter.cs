@@ -61,6 +61,8 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Crop.Preview
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/torlatix/mobile/uicomponents/internal/ui/crop/preview/PreviewImageCropView;Lcom/torlatix/mobile/uicomponents/internal/ui/crop/preview/PreviewCropStorage;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (view);
+				global::System.GC.KeepAlive (storage);
 			}
 		}
 

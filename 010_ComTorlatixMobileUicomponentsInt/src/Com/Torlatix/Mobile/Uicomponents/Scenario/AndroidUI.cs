@@ -681,6 +681,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
                         JNIEnv.CopyArray<global::Android.Graphics.Point> (native_documentBoundary, documentBoundary);
                         JNIEnv.DeleteLocalRef (native_documentBoundary);
                     }
+                	global::System.GC.KeepAlive (bitmap);
                 }
             
             }

@@ -239,6 +239,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario {
 					_members.InstanceMethods.FinishCreateInstance ("(Lcom/torlatix/mobile/rtr/Engine;Ljava/lang/String;)V", this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_path);
+					global::System.GC.KeepAlive (engine);
 				}
 			}
 
