@@ -73,7 +73,7 @@ namespace MobileCapture.Forms.Droid
 			{
 				// Failures here are logged and then rethrown so the caller still sees them.
 				var path = new Java.IO.File(settings.DefaultDirectory(), filename).Path;
-				using (var fos = new FileStream(path, FileMode.OpenOrCreate))
+				using (var fos = new FileStream(path, FileMode.Create))
 				{
 					using (var operation = operationLambda(api, fos))
 					{

@@ -47,6 +47,7 @@ namespace MyZalrivio.Tests.CaptureDroid
 		{
 			var api = new ImagingApi ();
 			var image = new Bitmap (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+			File.WriteAllText (Path.Combine (directory, page + "_image." + extension), "a longer page saved before");
 			var saved = AndroidPageImageCaptureResult.SavePage (new Settings { PageCompressionType = type, PageCompressionLevel = Level.High }, page, image, api);
 
 			Assert.Equal (Path.Combine (directory, page + "_image." + extension), saved.ImagePath);
