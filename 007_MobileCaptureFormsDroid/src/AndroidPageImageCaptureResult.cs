@@ -25,9 +25,9 @@ namespace MobileCapture.Forms.Droid
 		internal static AndroidPageImageCaptureResult SavePage(ImageCaptureSettings settings, string pageId, Bitmap image, IImagingCoreAPI api)
 		{
 			// Every compression type other than Png is saved as JPEG.
-			var extenstion = FileExtension(settings.PageCompressionType);
+			var extension = FileExtension(settings.PageCompressionType);
 			// For example, page id "p1" with Png gives the file name "p1_image.png".
-			var imagePath = SaveImage(settings, image, pageId + "_image." + extenstion, api);
+			var imagePath = SaveImage(settings, image, pageId + "_image." + extension, api);
 			return new AndroidPageImageCaptureResult(imagePath);
 		}
 		private static string FileExtension(ImageCaptureSettings.CompressionType pageCompression)
@@ -58,16 +58,16 @@ namespace MobileCapture.Forms.Droid
 
 		private static String SaveImage(ImageCaptureSettings settings, Bitmap image, String filename, IImagingCoreAPI api)
 		{
-			IImagingCoreAPIExportOperation operationLambda(IImagingCoreAPI dx, Stream dy)
+			IImagingCoreAPIExportOperation CreateExportOperation(IImagingCoreAPI coreApi, Stream stream)
 			{
-				// PNG export gets no compression level; only JPEG uses the quality setting.
+				// PNG export gets no compression level; only JPEG uses the compression level.
 				if (settings.PageCompressionType == ImageCaptureSettings.CompressionType.Png)
 				{
-					return dx.CreateExportToPngOperation(dy);
+					return coreApi.CreateExportToPngOperation(stream);
 				}
-				var dz = dx.CreateExportToJpgOperation(dy);
-				dz.Compression = settings.PageCompressionLevel.Native();
-				return dz;
+				var jpgOperation = coreApi.CreateExportToJpgOperation(stream);
+				jpgOperation.Compression = settings.PageCompressionLevel.Native();
+				return jpgOperation;
 			}
 			try
 			{
@@ -75,7 +75,7 @@ namespace MobileCapture.Forms.Droid
 				var path = new Java.IO.File(settings.DefaultDirectory(), filename).Path;
 				using (var fos = new FileStream(path, FileMode.Create))
 				{
-					using (var operation = operationLambda(api, fos))
+					using (var operation = CreateExportOperation(api, fos))
 					{
 						operation.AddPage(image);
 						// The operation is closed to finish writing the image before the stream is

@@ -1,7 +1,7 @@
 namespace MobileCapture.Forms.Droid
 {
 	/// <summary>
-	/// The log tag of the plug-in's Android pieces. The Android ICapture is not in the sources.
+	/// The log tag of the plug-in's Android pieces.
 	/// </summary>
 	internal static class Capture
 	{

@@ -5,8 +5,8 @@ namespace MobileCapture.Forms.Droid
 	internal static class Utils
 	{
 		/// <summary>
-		/// Maps the shared quality setting to the SDK compression level. Higher quality picks a
-		/// higher level, and any unlisted value falls back to Low.
+		/// Maps the shared compression level to the SDK compression level of the same name; any
+		/// unlisted value falls back to Low.
 		/// </summary>
 		internal static ImagingCoreAPIExportOperationCompression Native(this Common.ImageCaptureSettings.CompressionLevel compressionLevel)
 		{

@@ -8,11 +8,11 @@ namespace MobileCapture.Forms
 {
     internal class ImageCaptureSettingsDelegate : AUIMultiPageCaptureSettings
     {
-        readonly ImageCaptureSettings Settings;
+        readonly ImageCaptureSettings captureSettings;
 
         public ImageCaptureSettingsDelegate(ImageCaptureSettings settings)
         {
-            Settings = settings;
+            captureSettings = settings;
         }
 
         /// <summary>
@@ -22,13 +22,12 @@ namespace MobileCapture.Forms
         [Export("captureScenario:onConfigureImageCaptureSettings:forPageAtIndex:")]
         public override void OnConfigureImageCaptureSettings(AUIMultiPageImageCaptureScenario captureScenario, IAUIImageCaptureSettings settings, nuint index)
         {
-            // The double values are narrowed to nfloat and nint here; any range check on them is
-            // left to the native side.
-            settings.MinimumDocumentToViewRatio = (nfloat)Settings.MinDocToViewRatio;
-            settings.DocumentSize = new CGSize(Settings.PageSize.Width, Settings.PageSize.Height);
-            settings.AspectRatioMin = (nfloat)Settings.AspectRatioMin;
-            settings.AspectRatioMax = (nfloat)Settings.AspectRatioMax;
-            settings.ImageFromGalleryMaxSize = (nint)Settings.ImageFromGalleryMaxSize;
+            // Any range check on these values is left to the native side.
+            settings.MinimumDocumentToViewRatio = captureSettings.MinDocToViewRatio;
+            settings.DocumentSize = new CGSize(captureSettings.PageSize.Width, captureSettings.PageSize.Height);
+            settings.AspectRatioMin = captureSettings.AspectRatioMin;
+            settings.AspectRatioMax = captureSettings.AspectRatioMax;
+            settings.ImageFromGalleryMaxSize = captureSettings.ImageFromGalleryMaxSize;
         }
     }
 }

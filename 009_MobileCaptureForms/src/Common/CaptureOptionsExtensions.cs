@@ -14,8 +14,7 @@ namespace MobileCapture.Forms.Common
         /// </summary>
         public static NSString DefaultDirectory(this ImageCaptureSettings captureOptions)
         {
-            var path = (NSString)NSFileManager.DefaultManager.GetUrls(NSSearchPathDirectory.DocumentDirectory, NSSearchPathDomain.User)[0].Path;
-            return path;
+            return (NSString)NSFileManager.DefaultManager.GetUrls(NSSearchPathDirectory.DocumentDirectory, NSSearchPathDomain.User)[0].Path;
         }
 
         /// <summary>

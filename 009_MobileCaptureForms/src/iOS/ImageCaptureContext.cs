@@ -135,8 +135,7 @@ namespace MobileCapture.Forms.iOS
                 });
             }));
 
-            NSError error;
-                                                                                    var pages = result.PagesWithError(out error);
+            var pages = result.PagesWithError(out var error);
 
             if (pages == null)
             {
@@ -175,8 +174,8 @@ namespace MobileCapture.Forms.iOS
             captureController.View.AddSubview(activityIndicator);
             activityIndicator.StartAnimating();
 
-            var nserror = await ClearResult(result);
-            if (nserror != null)
+            var clearError = await ClearResult(result);
+            if (clearError != null)
             {
                 // Reports the original capture error rather than the clear error, and does not
                 // dismiss the controller.

@@ -15,19 +15,19 @@ namespace MobileCapture.Forms.iOS
         public static IImageCaptureResult AsCaptureResult(
             this IAUIMultiPageImageCaptureResult nativeResult, ImageCaptureSettings settings)
         {
-            string[] pages = nativeResult.PagesWithError(out var nsError);
-            if (pages is null)
+            string[] pageIds = nativeResult.PagesWithError(out var nsError);
+            if (pageIds is null)
             {
                 throw new Exception(nsError.LocalizedDescription);
             }
             var result = new IOSImageCaptureResult(settings)
             {
-                Pages = new IPageImageCaptureResult[pages.Length]
+                Pages = new IPageImageCaptureResult[pageIds.Length]
             };
             var i = 0;
-            foreach (var page in pages)
+            foreach (var pageId in pageIds)
             {
-                var image = nativeResult.LoadImageWithId(page, out nsError);
+                var image = nativeResult.LoadImageWithId(pageId, out nsError);
                 if (image is null)
                 {
                     throw new Exception(nsError.LocalizedDescription);
@@ -50,7 +50,7 @@ namespace MobileCapture.Forms.iOS
                 }
                 result.Pages[i++] = new IOSPageImageCaptureResult
                 {
-                    ImagePath = SaveImage(image, settings, $"{page}_image.{extension}")
+                    ImagePath = SaveImage(image, settings, $"{pageId}_image.{extension}")
                 };
             }
             return result;
@@ -59,7 +59,7 @@ namespace MobileCapture.Forms.iOS
         private static string SaveImage(UIImage image, ImageCaptureSettings settings, string filename)
         {
             var file = settings.DefaultDirectory().AppendPathComponent((NSString)filename);
-            MobileCapture.iOS.RTROutputStream stream = new MobileCapture.iOS.RTRFileOutputStream((string)file);
+            MobileCapture.iOS.RTROutputStream stream = new MobileCapture.iOS.RTRFileOutputStream(file);
             var operation = settings.NativeCompressionOperation(stream);
             // The result of AddPageWithImage is ignored, so only a failure in Close is reported.
             operation.AddPageWithImage(image);
@@ -67,7 +67,7 @@ namespace MobileCapture.Forms.iOS
             {
                 throw new Exception(operation.Error.LocalizedDescription);
             }
-            return (string)file;
+            return file;
         }
     }
 }
