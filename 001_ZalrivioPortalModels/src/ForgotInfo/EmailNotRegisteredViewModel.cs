@@ -4,7 +4,7 @@ using Zalrivio.Portal.Models.Interfaces;
 namespace Zalrivio.Portal.Models.ForgotInfo
 {
     /// <summary>
-    /// Most properties have private getters, so outside code can fill them but not read them back.
+    /// Several properties have private getters, so outside code can fill them but not read them back.
     /// Only this class or reflection can read them.
     /// </summary>
     [Serializable]

@@ -74,9 +74,6 @@ namespace Zalrivio.Portal.Models.Responses
         
         public CurrentPetPaymentResponse PetMonthlyPlan { set; get; }
 
-	    /// <summary>
-	    /// Uses a tab for indentation, unlike the rest of the file.
-	    /// </summary>
 	    public bool UsingStripe { set; get; }
     }
 }

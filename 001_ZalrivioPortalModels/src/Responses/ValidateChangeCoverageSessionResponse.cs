@@ -7,7 +7,7 @@ namespace Zalrivio.Portal.Models.Responses
       public SessionState SessionState { get; set; }
       public GetPolicyStatusResponse PolicyStatus { get; set; }
       /// <summary>
-      /// Both flags default to false; PolicyStatus may be null when unset.
+      /// Defaults to false; PolicyStatus may be null when unset.
       /// </summary>
       public bool RenewalNeedsSet { get; set; }
    }
