@@ -1,94 +1,94 @@
 using System;
+using System.Runtime.CompilerServices;
+
+using CoreGraphics;
 using Foundation;
-using UIKit;
 using ObjCRuntime;
-using MobileCapture.UI.iOS;
+using UIKit;
 
 namespace MobileCapture.UI.iOS
 {
-	// @interface AUICaptureController : UINavigationController
-	[BaseType (typeof(UINavigationController))]
-	interface AUICaptureController
+	/// <summary>
+	/// Registered under its native class name so the runtime maps native instances of that class to
+	/// this type.
+	/// </summary>
+	[Register ("AUICaptureController", true)]
+	public class AUICaptureController : UINavigationController
 	{
-		// @property (class, nonatomic, strong) NSBundle * localizedStringsBundle;
-		[Static]
-		[Export ("localizedStringsBundle", ArgumentSemantic.Strong)]
-		NSBundle LocalizedStringsBundle { get; set; }
-		// @property (nonatomic, strong) UIView * cameraOverlayView;
-		[NullAllowed, Export ("cameraOverlayView", ArgumentSemantic.Strong)]
-		UIView CameraOverlayView { get; set; }
-		// @property (nonatomic, strong) AUICaptureScenario * _Nullable captureScenario;
-		[NullAllowed, Export ("captureScenario", ArgumentSemantic.Strong)]
-		AUICaptureScenario CaptureScenario { get; set; }
-		// @property (nonatomic, strong) UIButton * closeButton;
-		[NullAllowed, Export ("closeButton", ArgumentSemantic.Strong)]
-		UIButton CloseButton { get; set; }
-		// @property (nonatomic, strong) UIButton * galleryButton;
-		[NullAllowed, Export ("galleryButton", ArgumentSemantic.Strong)]
-		UIButton GalleryButton { get; set; }
-		// @property (nonatomic, strong) UIButton * flashButton;
-		[NullAllowed, Export ("flashButton", ArgumentSemantic.Strong)]
-		UIButton FlashButton { get; set; }
-		// @property (nonatomic, strong) UIButton * captureButton;
-		[NullAllowed, Export ("captureButton", ArgumentSemantic.Strong)]
-		UIButton CaptureButton { get; set; }
-		// @property (nonatomic) BOOL paused;
-		[Export ("paused")]
-		bool Paused { get; set; }
-		// @property (copy, nonatomic) UIColor * customColor;
-		[Export ("customColor", ArgumentSemantic.Copy)]
-		UIColor CustomColor { get; set; }
-		// @property (assign, nonatomic) AUITheme theme;
-		[Export ("theme", ArgumentSemantic.Assign)]
-		AUITheme Theme { get; set; }
-		// @property (readonly, nonatomic) IAUICameraSettings * cameraSettings;
-		[Export ("cameraSettings")]
-		IAUICameraSettings CameraSettings { get; }
-		// -(void)pushCameraControllerAnimated:(BOOL)animated;
 		[Export ("pushCameraControllerAnimated:")]
-		void PushCameraControllerAnimated (bool animated);
-		// -(void)setPaused:(BOOL)paused animated:(BOOL)animated;
+		public void PushCameraControllerAnimated (bool animated) {}
+
 		[Export ("setPaused:animated:")]
-		void SetPaused (bool paused, bool animated);
-	}
+		public void SetPaused (bool paused, bool animated) { ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("setPaused:animated:"), paused, animated); }
 
-	// @interface AUICaptureScenario : NSObject
-	[BaseType (typeof(NSObject))]
-	interface AUICaptureScenario
-	{
+		public UIView CameraOverlayView { [Export ("setCameraOverlayView:", ArgumentSemantic.Retain)] set {} }
+
+		public UIButton CaptureButton { [Export ("captureButton", ArgumentSemantic.Retain)] get { return Runtime.GetNSObject<UIButton> (ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("captureButton"))); } [Export ("setCaptureButton:", ArgumentSemantic.Retain)] set {} }
+
+		public AUICaptureScenario CaptureScenario { [Export ("setCaptureScenario:", ArgumentSemantic.Retain)] set { ApiDefinition.Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("setCaptureScenario:"), value == null ? IntPtr.Zero : value.Handle); } }
+
 		/// <summary>
-		/// Delegate is a typed view over WeakDelegate. The native property is weak, so the scenario
-		/// does not keep the delegate alive and the app must hold its own reference. An object set
-		/// through WeakDelegate that is not an AUICaptureScenarioDelegate reads back as null here.
+		/// The camera of this controller; read-only, its settings are changed through the returned
+		/// object.
 		/// </summary>
-		[Wrap ("WeakDelegate")]
-		[NullAllowed]
-		AUICaptureScenarioDelegate Delegate { get; set; }
-		// @property (weak, nonatomic) id<AUICaptureScenarioDelegate> _Nullable delegate;
-		[NullAllowed, Export ("delegate", ArgumentSemantic.Weak)]
-		NSObject WeakDelegate { get; set; }
-		
-		// +(NSArray<NSNumber *> * _Nonnull)supportedCameraResolutionsForDevice;
-		[Static]
-		[Export ("supportedCameraResolutionsForDevice")]
-		NSNumber[] SupportedCameraResolutionsForDevice { get; }
+		public IAUICameraSettings CameraSettings
+		{
+			[Export ("cameraSettings")]
+			get {
+				var ret = ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("cameraSettings"));
+				return ret == IntPtr.Zero ? null : new AUICameraSettingsWrapper (ret, false);
+			}
+		}
+
+		public UIButton CloseButton { [Export ("setCloseButton:", ArgumentSemantic.Retain)] set {} }
+
+		/// <summary>
+		/// Copy semantics: the native side keeps its own copy of the colour, not the caller's
+		/// instance.
+		/// </summary>
+		public UIColor CustomColor { [Export ("setCustomColor:", ArgumentSemantic.Copy)] set {} }
+
+		public UIButton FlashButton { [Export ("flashButton", ArgumentSemantic.Retain)] get { return Runtime.GetNSObject<UIButton> (ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("flashButton"))); } [Export ("setFlashButton:", ArgumentSemantic.Retain)] set {} }
+
+		public UIButton GalleryButton { [Export ("galleryButton", ArgumentSemantic.Retain)] get { return Runtime.GetNSObject<UIButton> (ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("galleryButton"))); } [Export ("setGalleryButton:", ArgumentSemantic.Retain)] set {} }
+
+		/// <summary>
+		/// Static setter, so the strings bundle applies to every capture controller rather than one
+		/// instance.
+		/// </summary>
+		public static NSBundle LocalizedStringsBundle { [Export ("setLocalizedStringsBundle:", ArgumentSemantic.Retain)] set {} }
+
+		/// <summary>
+		/// Single-argument form; SetPaused also takes an animation flag.
+		/// </summary>
+		public bool Paused { [Export ("setPaused:")] set {} }
+
+		/// <summary>
+		/// Assign semantics fit a plain enum value, which is passed by value and not retained.
+		/// </summary>
+		public AUITheme Theme { [Export ("setTheme:", ArgumentSemantic.Assign)] set { ApiDefinition.Messaging.objc_msgSend (Handle, Selector.GetHandle ("setTheme:"), (UIntPtr) (ulong) value); } }
 	}
 
 	/// <summary>
-	/// This is the interface type for the protocol. It has no members because the protocol below
-	/// binds no methods.
+	/// Pointer-sized native enum; member order fixes the values, Light 0 and Dark 1.
 	/// </summary>
-	interface IAUICaptureScenarioDelegate
+	[Native]
+	public enum AUITheme : ulong
 	{
+		Light,
+		Dark
 	}
 
 	/// <summary>
-	/// Model lets apps subclass this type as the delegate object. Because no methods are bound, the
-	/// scenario can call no delegate callbacks through this type yet.
+	/// Values follow declaration order, so reordering members changes what the native side
+	/// receives.
 	/// </summary>
-	[Protocol (BackwardsCompatibleCodeGeneration = false), Model]
-	[BaseType (typeof(NSObject))]
-	interface AUICaptureScenarioDelegate
+	[Native]
+	public enum AUIMultiPageResourceType : ulong
 	{
+		LookingForPageTip,
+		ManualCaptureTip,
+		PageTitle,
+		AddPageTip
 	}
 }

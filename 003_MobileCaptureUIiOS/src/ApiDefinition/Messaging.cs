@@ -9,7 +9,6 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 
-using MarshalInfo = System.Runtime.InteropServices.MarshalAsAttribute;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
 
 namespace ApiDefinition
@@ -68,12 +67,12 @@ namespace ApiDefinition
 
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint="objc_msgSend")]
-		[return: MarshalInfo (UnmanagedType.I1)]
+		[return: MarshalAs (UnmanagedType.I1)]
 		static public extern bool GetBool (IntPtr receiver, IntPtr selector);
 
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint="objc_msgSendSuper")]
-		[return: MarshalInfo (UnmanagedType.I1)]
+		[return: MarshalAs (UnmanagedType.I1)]
 		static public extern bool GetBool_Super (IntPtr receiver, IntPtr selector);
 
 		[MethodImpl (MethodImplOptions.NoInlining)]
@@ -153,12 +152,12 @@ namespace ApiDefinition
 		/// </summary>
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint="objc_msgSend")]
-		[return: MarshalInfo (UnmanagedType.I1)]
+		[return: MarshalAs (UnmanagedType.I1)]
 		static public extern bool bool_objc_msgSend_IntPtr_ref_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, ref IntPtr arg2);
 
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint="objc_msgSend")]
-		[return: MarshalInfo (UnmanagedType.I1)]
+		[return: MarshalAs (UnmanagedType.I1)]
 		static public extern bool bool_objc_msgSend_ref_IntPtr (IntPtr receiver, IntPtr selector, ref IntPtr arg1);
 
 		/// <summary>
@@ -182,7 +181,7 @@ namespace ApiDefinition
 		/// </summary>
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint="objc_msgSend")]
-		[return: MarshalInfo (UnmanagedType.I1)]
+		[return: MarshalAs (UnmanagedType.I1)]
 		static public extern bool objc_msgSend (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, IntPtr arg3, ref IntPtr arg4);
 	}
 }
