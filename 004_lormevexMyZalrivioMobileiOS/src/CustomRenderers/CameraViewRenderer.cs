@@ -143,7 +143,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
         {
             // Matches the capture orientation to the device before each shot; the preview layer
             // must already exist.
-            _videoPreviewLayer!.Connection.VideoOrientation = UIDevice.CurrentDevice.Orientation.GetVideoOrientation();
+            _videoPreviewLayer.Connection.VideoOrientation = UIDevice.CurrentDevice.Orientation.GetVideoOrientation();
 
             // Asks for JPEG output, which the buffer-based delegate callback turns into data.
             var photoSettings = AVCapturePhotoSettings.FromFormat(new NSDictionary<NSString, NSObject>(AVVideo.CodecKey, AVVideo.CodecJPEG));
@@ -189,7 +189,7 @@ namespace lormevex.MyZalrivio.Mobile.iOS.CustomRenderers
         {
             // Each change must be made between lock and unlock; the error from locking is not
             // checked.
-            var error = new NSError();
+            NSError error;
             // Prefers auto flash and falls back to off when auto is not supported.
             if (device.HasFlash && device.IsFlashModeSupported(AVCaptureFlashMode.Auto))
             {
