@@ -54,7 +54,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy {
 			const string __id = "(Landroid/hardware/Camera;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null camera is passed to Java as a null reference.
-			__args [0] = new JniArgumentValue ((object) camera == null ? IntPtr.Zero : ((Java.Lang.Object) camera).Handle);
+			__args [0] = new JniArgumentValue ((camera == null) ? IntPtr.Zero : ((Java.Lang.Object) camera).Handle);
 			// StartCreateInstance only allocates the Java object. The handle must be set before
 			// FinishCreateInstance runs the Java constructor, so that any callback the constructor
 			// makes into managed code finds this peer rather than creating a second one.
@@ -143,7 +143,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy {
 		{
 			const string __id = "onImage.(Landroid/media/Image;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) image == null ? IntPtr.Zero : ((Java.Lang.Object) image).Handle);
+			__args [0] = new JniArgumentValue ((image == null) ? IntPtr.Zero : ((Java.Lang.Object) image).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -305,7 +305,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy {
 		{
 			const string __id = "onHandleCaptureResult.(Lcom/torlatix/mobile/uicomponents/internal/ui/camera/PhotoCaptureResult;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) result == null ? IntPtr.Zero : ((Java.Lang.Object) result).Handle);
+			__args [0] = new JniArgumentValue ((result == null) ? IntPtr.Zero : ((Java.Lang.Object) result).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -332,7 +332,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy {
 		{
 			const string __id = "onHandlePictureStored.(Landroid/graphics/Bitmap;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) picture == null ? IntPtr.Zero : ((Java.Lang.Object) picture).Handle);
+			__args [0] = new JniArgumentValue ((picture == null) ? IntPtr.Zero : ((Java.Lang.Object) picture).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -359,7 +359,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy {
 		{
 			const string __id = "onHandleStorePicture.(Lcom/torlatix/mobile/uicomponents/internal/ui/camera/CaptureInfo;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) info == null ? IntPtr.Zero : ((Java.Lang.Object) info).Handle);
+			__args [0] = new JniArgumentValue ((info == null) ? IntPtr.Zero : ((Java.Lang.Object) info).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -626,7 +626,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.UI.Camera.Legacy {
 				JValue* __args = stackalloc JValue [1];
 				// A null result is sent to Java as a null reference. A non-null result must derive
 				// from Java.Lang.Object, or the cast throws.
-				__args [0] = new JValue ((object) p0 == null ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_onCaptureFinished_Lcom_torlatix_mobile_uicomponents_internal_ui_camera_PhotoCaptureResult_, __args);
 			}
 

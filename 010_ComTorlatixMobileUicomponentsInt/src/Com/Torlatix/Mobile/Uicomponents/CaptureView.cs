@@ -62,7 +62,7 @@ namespace Com.Torlatix.Mobile.Uicomponents {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null context is passed to Java as a null reference (zero handle) rather than
 			// throwing here. Whether the Java constructor accepts null is up to that constructor.
-			__args [0] = new JniArgumentValue ((Java.Lang.Object) context == null ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
 			// GetType() is passed instead of typeof(CaptureView) so the runtime can tell whether a
 			// managed subclass is being built. For this sealed class the two are always the same.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
@@ -79,8 +79,8 @@ namespace Com.Torlatix.Mobile.Uicomponents {
 			if (Handle != IntPtr.Zero)
 				return;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((Java.Lang.Object) context == null ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
-			__args [1] = new JniArgumentValue ((Java.Lang.Object) attrs == null ? IntPtr.Zero : ((Java.Lang.Object) attrs).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
+			__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((Java.Lang.Object) attrs).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __args);
@@ -92,8 +92,8 @@ namespace Com.Torlatix.Mobile.Uicomponents {
 			if (Handle != IntPtr.Zero)
 				return;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((Java.Lang.Object) context == null ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
-			__args [1] = new JniArgumentValue ((Java.Lang.Object) attrs == null ? IntPtr.Zero : ((Java.Lang.Object) attrs).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
+			__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((Java.Lang.Object) attrs).Handle);
 			__args [2] = new JniArgumentValue (defStyleAttr);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -106,8 +106,8 @@ namespace Com.Torlatix.Mobile.Uicomponents {
 			if (Handle != IntPtr.Zero)
 				return;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((Java.Lang.Object) context == null ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
-			__args [1] = new JniArgumentValue ((Java.Lang.Object) attrs == null ? IntPtr.Zero : ((Java.Lang.Object) attrs).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
+			__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((Java.Lang.Object) attrs).Handle);
 			__args [2] = new JniArgumentValue (defStyleAttr);
 			__args [3] = new JniArgumentValue (defStyleRes);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;II)V", GetType (), __args);

@@ -94,7 +94,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.DI {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null Class is passed as a null JNI reference; how the Java method reacts to it is
 			// decided on the Java side.
-			__args [0] = new JniArgumentValue (((object) dependency) == null ? IntPtr.Zero : ((global::Java.Lang.Object) dependency).Handle);
+			__args [0] = new JniArgumentValue ((dependency == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dependency).Handle);
 			// A nonvirtual call is enough because the class is sealed and no managed subclass can
 			// override getInstance.
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
@@ -175,7 +175,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.DI {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// The Class argument reuses the wrapper's existing handle, so it is not deleted in
 				// finally; only references created in this method are freed.
-				__args [0] = new JniArgumentValue (((object) dependency) == null ? IntPtr.Zero : ((global::Java.Lang.Object) dependency).Handle);
+				__args [0] = new JniArgumentValue ((dependency == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dependency).Handle);
 				__args [1] = new JniArgumentValue (native_instance);
 				__args [2] = new JniArgumentValue (native_scope);
 				// Arguments must keep the Java order: dependency type, instance, scope name, as
@@ -397,7 +397,7 @@ namespace Com.Torlatix.Mobile.Uicomponents.Internal.DI {
 					id_onDependenciesAvailable_Lcom_torlatix_mobile_uicomponents_internal_di_DependencyInstances_ = JNIEnv.GetMethodID (class_ref, "onDependenciesAvailable", "(Lcom/torlatix/mobile/uicomponents/internal/di/DependencyInstances;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null argument is sent to Java as a null reference.
-				__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : p0.Handle);
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDependenciesAvailable_Lcom_torlatix_mobile_uicomponents_internal_di_DependencyInstances_, __args);
 			}
 

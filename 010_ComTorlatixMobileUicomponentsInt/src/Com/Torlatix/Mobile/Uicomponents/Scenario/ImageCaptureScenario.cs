@@ -54,19 +54,19 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
                 return;
         
-            var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+            var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
             // A null engine reaches Java as a null reference; the managed side adds no check of
             // its own.
-            __jnienv[0] = new global::Java.Interop.JniArgumentValue ((engine == null) ? IntPtr.Zero : ((global::Java.Lang.Object) engine).Handle);
+            __args[0] = new global::Java.Interop.JniArgumentValue ((engine == null) ? IntPtr.Zero : ((global::Java.Lang.Object) engine).Handle);
         
         
             // Creation runs in three steps: allocate the Java object, bind its handle to this
             // managed peer, then run the Java constructor. The handle is bound before
             // FinishCreateInstance, so any call the Java constructor makes back into this object
             // already finds its managed peer.
-            var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __jnienv);
+            var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance (__id, this, __jnienv);
+            _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
         
         }
 
@@ -89,11 +89,11 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             set {
                 const string __id = "setAspectRatioMax.(F)V";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 // The value reaches Java as given; the managed side applies no range or ordering
                 // check against AspectRatioMin.
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (value);
-                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __jnienv);
+                __args [0] = new global::Java.Interop.JniArgumentValue (value);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
             }
         }
 
@@ -109,10 +109,10 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             set {
                 const string __id = "setAspectRatioMin.(F)V";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 // As with AspectRatioMax, the value is passed on unchecked.
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (value);
-                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __jnienv);
+                __args [0] = new global::Java.Interop.JniArgumentValue (value);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
             }
         }
 
@@ -129,9 +129,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             set {
                 const string __id = "setCropEnabled.(Z)V";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (value);
-                _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __jnienv);
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+                __args [0] = new global::Java.Interop.JniArgumentValue (value);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             }
         }
 
@@ -149,10 +149,10 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             set {
                 const string __id = "setDocumentSize.(Lcom/torlatix/mobile/uicomponents/scenario/ImageCaptureScenario$DocumentSize;)V";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 // A null DocumentSize is passed to Java as a null reference.
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __jnienv);
+                __args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
             }
         }
 
@@ -168,10 +168,10 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             set {
                 const string __id = "setImageFromGalleryMaxSize.(I)V";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 // The int is passed to Java unchanged.
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (value);
-                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __jnienv);
+                __args [0] = new global::Java.Interop.JniArgumentValue (value);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
             }
         }
 
@@ -187,11 +187,11 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
             set {
                 const string __id = "setMinimumDocumentToViewRatio.(F)V";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 // The float is passed to Java unchanged; any range rule is applied on the Java
                 // side.
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (value);
-                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __jnienv);
+                __args [0] = new global::Java.Interop.JniArgumentValue (value);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
             }
         }
 
@@ -236,11 +236,11 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
         {
             const string __id = "setCallback.(Lcom/torlatix/mobile/uicomponents/scenario/ImageCaptureScenario$Callback;)V";
             
-            var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
+            var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
             // The callback must derive from Java.Lang.Object, or this cast throws
             // InvalidCastException. A null callback is passed to Java as a null reference.
-            __jnienv [0] = new global::Java.Interop.JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
-            _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __jnienv);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+            _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.torlatix.mobile.uicomponents.scenario']/class[@name='ImageCaptureScenario']/method[@name='setManualCaptureEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -249,9 +249,9 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
         {
             const string __id = "setManualCaptureEnabled.(Z)V";
             
-            var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [1];
-            __jnienv [0] = new global::Java.Interop.JniArgumentValue (isEnabled);
-            _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __jnienv);
+            var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+            __args [0] = new global::Java.Interop.JniArgumentValue (isEnabled);
+            _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.torlatix.mobile.uicomponents.scenario']/class[@name='ImageCaptureScenario']/method[@name='start' and count(parameter)=0]"
@@ -534,16 +534,16 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
                 if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
                     return;
             
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [2];
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (width);
-                __jnienv [1] = new global::Java.Interop.JniArgumentValue (height);
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+                __args [0] = new global::Java.Interop.JniArgumentValue (width);
+                __args [1] = new global::Java.Interop.JniArgumentValue (height);
             
             
                 // Same three-step creation as the scenario: allocate, bind the handle, then run
                 // the Java constructor.
-                var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __jnienv);
+                var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance (__id, this, __jnienv);
+                _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
             
             }
 
@@ -592,10 +592,10 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
                 // both values; for example, size.Copy(size.Width, 4f) changes only the height.
                 const string __id = "copy.(FF)Lcom/torlatix/mobile/uicomponents/scenario/ImageCaptureScenario$DocumentSize;";
                 
-                var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [2];
-                __jnienv [0] = new global::Java.Interop.JniArgumentValue (width);
-                __jnienv [1] = new global::Java.Interop.JniArgumentValue (height);
-                return global::Java.Lang.Object.GetObject<global::Com.Torlatix.Mobile.Uicomponents.Scenario.ImageCaptureScenario.DocumentSize> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __jnienv).Handle, JniHandleOwnership.TransferLocalRef);
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+                __args [0] = new global::Java.Interop.JniArgumentValue (width);
+                __args [1] = new global::Java.Interop.JniArgumentValue (height);
+                return global::Java.Lang.Object.GetObject<global::Com.Torlatix.Mobile.Uicomponents.Scenario.ImageCaptureScenario.DocumentSize> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
             
             // Metadata.xml XPath class reference: path="/api/package[@name='com.torlatix.mobile.uicomponents.scenario']/class[@name='ImageCaptureScenario.DocumentSize.Companion']"
@@ -663,15 +663,15 @@ namespace Com.Torlatix.Mobile.Uicomponents.Scenario
                 // finally block below must release it.
                 IntPtr native_documentBoundary = JNIEnv.NewArray<global::Android.Graphics.Point> (documentBoundary);
                 try {
-                    var __jnienv = stackalloc global::Java.Interop.JniArgumentValue [2];
+                    var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
                     // A null bitmap is passed to Java as a null reference.
-                    __jnienv [0] = new global::Java.Interop.JniArgumentValue ((bitmap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
-                    __jnienv [1] = new global::Java.Interop.JniArgumentValue (native_documentBoundary);
+                    __args [0] = new global::Java.Interop.JniArgumentValue ((bitmap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
+                    __args [1] = new global::Java.Interop.JniArgumentValue (native_documentBoundary);
                 
                 
-                    var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __jnienv);
+                    var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
                     SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-                    _members.InstanceMethods.FinishCreateInstance (__id, this, __jnienv);
+                    _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
                 } finally {
                     // This runs even when construction throws. Elements are copied back from the
                     // Java array into the caller's array before the local reference is freed, so
